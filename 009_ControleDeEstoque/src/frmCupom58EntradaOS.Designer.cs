@@ -1,0 +1,82 @@
+namespace ControleDeEstoque
+{
+    partial class frmCupom58EntradaOS
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource1 = new Microsoft.Reporting.WinForms.ReportDataSource();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCupom58EntradaOS));
+            this.RelatorioOSBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.DS_ControleDeEstoque = new ControleDeEstoque.DS_ControleDeEstoque();
+            this.reportViewerFolhaA4 = new Microsoft.Reporting.WinForms.ReportViewer();
+            this.RelatorioOSTableAdapter = new ControleDeEstoque.DS_ControleDeEstoqueTableAdapters.RelatorioOSTableAdapter();
+            ((System.ComponentModel.ISupportInitialize)(this.RelatorioOSBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DS_ControleDeEstoque)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // RelatorioOSBindingSource
+            // 
+            this.RelatorioOSBindingSource.DataMember = "RelatorioOS";
+            this.RelatorioOSBindingSource.DataSource = this.DS_ControleDeEstoque;
+            // 
+            // DS_ControleDeEstoque
+            // 
+            this.DS_ControleDeEstoque.DataSetName = "DS_ControleDeEstoque";
+            this.DS_ControleDeEstoque.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // reportViewerFolhaA4
+            // 
+            this.reportViewerFolhaA4.Dock = System.Windows.Forms.DockStyle.Fill;
+            reportDataSource1.Name = "DataSet1";
+            reportDataSource1.Value = this.RelatorioOSBindingSource;
+            this.reportViewerFolhaA4.LocalReport.DataSources.Add(reportDataSource1);
+            this.reportViewerFolhaA4.LocalReport.ReportEmbeddedResource = "ControleDeEstoque.Cupom58mm.EntradaCupom58.rdlc";
+            this.reportViewerFolhaA4.Location = new System.Drawing.Point(0, 0);
+            this.reportViewerFolhaA4.Name = "reportViewerFolhaA4";
+            this.reportViewerFolhaA4.Size = new System.Drawing.Size(375, 458);
+            this.reportViewerFolhaA4.TabIndex = 0;
+            // 
+            // RelatorioOSTableAdapter
+            // 
+            this.RelatorioOSTableAdapter.ClearBeforeFill = true;
+            // 
+            // frmCupom58EntradaOS
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(375, 458);
+            this.Controls.Add(this.reportViewerFolhaA4);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.MinimizeBox = false;
+            this.Name = "frmCupom58EntradaOS";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "::  Entrada  ::";
+            this.Load += new System.EventHandler(this.frmRelatorioOS_FolhaA4_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.RelatorioOSBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DS_ControleDeEstoque)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Microsoft.Reporting.WinForms.ReportViewer reportViewerFolhaA4;
+        private System.Windows.Forms.BindingSource RelatorioOSBindingSource;
+        private DS_ControleDeEstoque DS_ControleDeEstoque;
+        private ControleDeEstoque.DS_ControleDeEstoqueTableAdapters.RelatorioOSTableAdapter RelatorioOSTableAdapter;
+    }
+}

@@ -1,0 +1,87 @@
+namespace ControleDeEstoque
+{
+    partial class frmOrcamentoVendaPA4
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            Microsoft.Reporting.WinForms.ReportDataSource reportDataSource1 = new Microsoft.Reporting.WinForms.ReportDataSource();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmOrcamentoVendaPA4));
+            this.OrcamentoVendaTempBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.reportViewer1 = new Microsoft.Reporting.WinForms.ReportViewer();
+            this.dS_ControleDeEstoque = new ControleDeEstoque.DS_ControleDeEstoque();
+            ((System.ComponentModel.ISupportInitialize)(this.OrcamentoVendaTempBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dS_ControleDeEstoque)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // OrcamentoVendaTempBindingSource
+            // 
+            this.OrcamentoVendaTempBindingSource.DataSource = typeof(ControleDeEstoque.OrcamentoVendaTemp);
+            // 
+            // reportViewer1
+            // 
+            this.reportViewer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            reportDataSource1.Name = "DataSet1";
+            reportDataSource1.Value = this.OrcamentoVendaTempBindingSource;
+            this.reportViewer1.LocalReport.DataSources.Add(reportDataSource1);
+            this.reportViewer1.LocalReport.ReportEmbeddedResource = "ControleDeEstoque.OrcVendaA4Parcelamento.rdlc";
+            this.reportViewer1.Location = new System.Drawing.Point(0, 0);
+            this.reportViewer1.Name = "reportViewer1";
+            this.reportViewer1.Size = new System.Drawing.Size(854, 386);
+            this.reportViewer1.TabIndex = 0;
+            // 
+            // dS_ControleDeEstoque
+            // 
+            this.dS_ControleDeEstoque.DataSetName = "DS_ControleDeEstoque";
+            this.dS_ControleDeEstoque.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // frmOrcamentoVendaPA4
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(854, 386);
+            this.Controls.Add(this.reportViewer1);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.MaximumSize = new System.Drawing.Size(1920, 1080);
+            this.MinimizeBox = false;
+            this.Name = "frmOrcamentoVendaPA4";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Orçamento de Venda Parcelada";
+            this.Load += new System.EventHandler(this.frmTesteCupom_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.OrcamentoVendaTempBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dS_ControleDeEstoque)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        public Microsoft.Reporting.WinForms.ReportViewer reportViewer1;
+        private System.Windows.Forms.BindingSource OrcamentoVendaTempBindingSource;
+        private DS_ControleDeEstoque dS_ControleDeEstoque;
+    }
+}

@@ -1,0 +1,122 @@
+using Microsoft.Reporting.WinForms;
+using Modelo;
+using System;
+using System.Data;
+using System.Windows.Forms;
+using BLL;
+
+namespace ControleDeEstoque
+{
+    /// <summary>
+    /// Preview of the warranty term on 80 mm paper for the order whose code is in
+    /// Ferramentas.VariaveisPublicas.CodigoOS.
+    /// </summary>
+    public class frmTermoGarantia80 : Form
+    {
+        private System.ComponentModel.IContainer components;
+        private ReportViewer reportsaidaA4;
+        private BindingSource RelatorioOSBindingSource;
+        private DS_ControleDeEstoque DS_ControleDeEstoque;
+        private DS_ControleDeEstoqueTableAdapters.RelatorioOSTableAdapter RelatorioOSTableAdapter;
+        public string Garantia1 = "";
+        public string Garantia2 = "";
+        public string Garantia3 = "";
+
+        public frmTermoGarantia80()
+        {
+            this.InitializeComponent();
+            // This comes after InitializeComponent so it overrides the 458-pixel designer height,
+            // leaving the form 4 pixels shorter than the main form.
+            base.Height = Ferramentas.VariaveisPublicas2.AlturaFormPrincipal - 4;
+        }
+
+        /// <summary>
+        /// Records 2 and 3 are concatenated with no separator, and a null part counts as empty. If
+        /// loading fails, the exception is swallowed and Garantia3 stays as it was, empty by
+        /// default.
+        /// </summary>
+        private void ConfGarantia()
+        {
+            try
+            {
+                DAL.DALConexao dALConexao = new DAL.DALConexao(DAL.StringConexao.StringDeConexao);
+                ModeloConfGeral modeloConfGeral = new BLL.BLLConfGeral(dALConexao).CarregaModeloConfGeral(2);
+                this.Garantia1 = modeloConfGeral.ConfWhatsApp;
+                ModeloConfGeral modeloConfGeral2 = new BLL.BLLConfGeral(dALConexao).CarregaModeloConfGeral(3);
+                this.Garantia2 = modeloConfGeral2.ConfWhatsApp;
+                this.Garantia3 = this.Garantia1 + this.Garantia2;
+            }
+            catch
+            {
+            }
+        }
+
+        private void frmImprimeSaidaA4_Load(object sender, EventArgs e)
+        {
+            // Garantia3 must be filled before the "Garantia" parameter reads it.
+            this.ConfGarantia();
+
+            ReportHelper.BlindarAdapters(this.RelatorioOSTableAdapter);
+            // ClearBeforeFill is set, so this fill replaces any rows already in RelatorioOS.
+            this.RelatorioOSTableAdapter.FillRelatorioPorCodigo(this.DS_ControleDeEstoque.RelatorioOS, Ferramentas.VariaveisPublicas.CodigoOS, 1);
+            this.reportsaidaA4.LocalReport.SetParameters(new ReportParameter("RecebeAtendente", Ferramentas.VariaveisPublicas.strAtendente));
+            this.reportsaidaA4.LocalReport.SetParameters(new ReportParameter("RecebeEquipamento", Ferramentas.VariaveisPublicas.Equipamento));
+            this.reportsaidaA4.LocalReport.SetParameters(new ReportParameter("RecebeMarca", Ferramentas.VariaveisPublicas.Marca));
+            this.reportsaidaA4.LocalReport.SetParameters(new ReportParameter("RecebeModelo", Ferramentas.VariaveisPublicas.Modelo));
+            this.reportsaidaA4.LocalReport.SetParameters(new ReportParameter("RecebeTecnico", Ferramentas.VariaveisPublicas.Tecnico));
+            this.reportsaidaA4.LocalReport.SetParameters(new ReportParameter("Garantia", this.Garantia3));
+            ReportHelper.ConfigurarPadraoBrasil(this.reportsaidaA4);
+            this.reportsaidaA4.RefreshReport();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && this.components != null)
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            ReportDataSource reportDataSource = new ReportDataSource();
+            System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(frmTermoGarantia80));
+            this.RelatorioOSBindingSource = new BindingSource(this.components);
+            this.DS_ControleDeEstoque = new DS_ControleDeEstoque();
+            this.reportsaidaA4 = new ReportViewer();
+            this.RelatorioOSTableAdapter = new DS_ControleDeEstoqueTableAdapters.RelatorioOSTableAdapter();
+            ((System.ComponentModel.ISupportInitialize)(this.RelatorioOSBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DS_ControleDeEstoque)).BeginInit();
+            base.SuspendLayout();
+            this.RelatorioOSBindingSource.DataMember = "RelatorioOS";
+            this.RelatorioOSBindingSource.DataSource = this.DS_ControleDeEstoque;
+            this.DS_ControleDeEstoque.DataSetName = "DS_ControleDeEstoque";
+            this.DS_ControleDeEstoque.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            this.reportsaidaA4.Dock = System.Windows.Forms.DockStyle.Fill;
+            reportDataSource.Name = "DataSet1";
+            reportDataSource.Value = this.RelatorioOSBindingSource;
+            this.reportsaidaA4.LocalReport.DataSources.Add(reportDataSource);
+            this.reportsaidaA4.LocalReport.ReportEmbeddedResource = "ControleDeEstoque.Cupom.CupomTermoGarantia.rdlc";
+            this.reportsaidaA4.Location = new System.Drawing.Point(0, 0);
+            this.reportsaidaA4.Name = "reportsaidaA4";
+            this.reportsaidaA4.Size = new System.Drawing.Size(444, 458);
+            this.reportsaidaA4.TabIndex = 0;
+            this.RelatorioOSTableAdapter.ClearBeforeFill = true;
+            base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+            base.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            base.ClientSize = new System.Drawing.Size(444, 458);
+            base.Controls.Add(this.reportsaidaA4);
+            base.Icon = (System.Drawing.Icon)componentResourceManager.GetObject("$this.Icon");
+            base.MinimizeBox = false;
+            base.Name = "frmTermoGarantia80";
+            base.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "::  Termo de Garantia  ::";
+            base.Load += new System.EventHandler(this.frmImprimeSaidaA4_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.RelatorioOSBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.DS_ControleDeEstoque)).EndInit();
+            base.ResumeLayout(false);
+        }
+    }
+}
