@@ -35,7 +35,7 @@ public class BackupManager : IDisposable
     }
 
     // Backup with progress reporting via InfoMessage PERCENT parsing
-    public async Task BackupDatabaseAsync(string databaseName, string backupFilePath, IProgress<int> progress, CancellationToken cancellationToken)
+    public async Task BackupDatabaseAsync(string databaseName, string backupFilePath, IProgress<int> progress, CancellationToken cancellationToken = default)
     {
         if (string.IsNullOrWhiteSpace(databaseName)) throw new ArgumentNullException(nameof(databaseName));
         if (string.IsNullOrWhiteSpace(backupFilePath)) throw new ArgumentNullException(nameof(backupFilePath));
@@ -93,7 +93,7 @@ public class BackupManager : IDisposable
     }
 
     // Restore with progress reporting via InfoMessage PERCENT parsing
-    public async Task RestoreDatabaseAsync(string databaseName, string backupFilePath, IProgress<int> progress, CancellationToken cancellationToken)
+    public async Task RestoreDatabaseAsync(string databaseName, string backupFilePath, IProgress<int> progress, CancellationToken cancellationToken = default)
     {
         if (string.IsNullOrWhiteSpace(databaseName)) throw new ArgumentNullException(nameof(databaseName));
         if (string.IsNullOrWhiteSpace(backupFilePath)) throw new ArgumentNullException(nameof(backupFilePath));

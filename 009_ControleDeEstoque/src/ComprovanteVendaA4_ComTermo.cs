@@ -62,7 +62,7 @@ namespace ControleDeEstoque
         {
             BLLPermissaoUsuario objbllPermissaoUsuario = new BLLPermissaoUsuario(new DALConexao(StringConexao.StringDeConexao));
             DataTable dt = new DataTable();
-            dt = objbllPermissaoUsuario.LocalizarPermissao(SessaoUsuario.Session.Instance.UsuID, "garantiaToolStripMenuItem");
+            dt = objbllPermissaoUsuario.LocalizarPermissao(Ferramentas.SessaoUsuario.Session.Instance.UsuID, "garantiaToolStripMenuItem");
 
             if (dt.Rows.Count <= 0)
             {

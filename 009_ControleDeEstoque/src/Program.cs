@@ -71,9 +71,8 @@ namespace ControleDeEstoque
                 if (IsDllCorrupted(path))
                 {
                     // Stops at the first path that fails, so only one message is shown even when
-                    // both files are bad; the text comes from util_msg, which lives in the
-                    // Ferramentas assembly already referenced here.
-                    MessageBox.Show(Ferramentas.util_msg.msg_2Ler6,
+                    // both files are bad; the text comes from util_msg (this program).
+                    MessageBox.Show(util_msg.msg_2Ler6,
                                     "ATENÇÃO",
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Error);

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ControleDeEstoque.Ferramentas;
+using Ferramentas;
 using Microsoft.Reporting.WinForms;
 using System.IO;                // Para salvar arquivo do parametro
 
@@ -15,7 +15,7 @@ namespace ControleDeEstoque
         public frmColetaA4()
         {
             InitializeComponent();
-            this.Height = ControleDeEstoque.Ferramentas.VariaveisPublicas2.AlturaFormPrincipal - 4;
+            this.Height = Ferramentas.VariaveisPublicas2.AlturaFormPrincipal - 4;
         }
 
 
@@ -31,7 +31,7 @@ namespace ControleDeEstoque
 
             // Must run before RefreshReport, because the viewer reads RelatorioOS through the
             // binding source registered as DataSet1.
-            RelatorioOSTableAdapter.FillRelatorioPorCodigo(DS_ControleDeEstoque.RelatorioOS, ControleDeEstoque.Ferramentas.VariaveisPublicas.CodigoOS, 1);
+            RelatorioOSTableAdapter.FillRelatorioPorCodigo(DS_ControleDeEstoque.RelatorioOS, Ferramentas.VariaveisPublicas.CodigoOS, 1);
 
             // Each name must match a parameter declared in ColetaA4.rdlc.
             this.rvFolhaA4SoCli.LocalReport.SetParameters(new ReportParameter("RecebeAtendente", VariaveisPublicas.strAtendente));
@@ -110,7 +110,7 @@ namespace ControleDeEstoque
                 try
                 {
                     // --- GERAÇÃO DO PDF EM PASTA RAIZ ---
-                    string numeroOS = ControleDeEstoque.Ferramentas.VariaveisPublicas.CodigoOS.ToString();
+                    string numeroOS = Ferramentas.VariaveisPublicas.CodigoOS.ToString();
                     string nCli = VariaveisPublicas.WhatsappNum;
                     string nNome = VariaveisPublicas.WhatsappCliente;
 

@@ -23,6 +23,14 @@ namespace ControleDeEstoque
             InitializeComponent();
         }
 
+        // "sim" quando aberto depois de faturar a OS parcelada (frmOS).
+        private string modo;
+
+        public frmEcolherImpressao2(string modo) : this()
+        {
+            this.modo = modo;
+        }
+
         // Abre o modelo correspondente ao formato escolhido; nos formatos de cupom mostra o aviso antes, se houver.
         private void ImprimirModelo(Func<Form> criarA4, Func<Form> criarCupom80, Func<Form> criarCupom58, string avisoCupom, bool exigeOS = true)
         {
@@ -79,7 +87,7 @@ namespace ControleDeEstoque
 
         private void btnImprimeEntrada_Click(object sender, EventArgs e)
         {
-            ImprimirModelo(() => new frmRelatorioOS_FolhaA4(), () => new EntradaCupom(), () => new frmCupom58EntradaOS(), null);
+            ImprimirModelo(() => new frmRelatorioOS_FolhaA42(), () => new EntradaCupom(), () => new frmCupom58EntradaOS(), null);
         }
 
         private void btnImprimeEntradaSenha_Click(object sender, EventArgs e)

@@ -172,7 +172,7 @@ namespace ControleDeEstoque
             DALConexao conn = new DALConexao(StringConexao.StringDeConexao);
             BLLPermissaoUsuario bllPermissao = new BLLPermissaoUsuario(conn);
             DataTable dt = new DataTable();
-            dt = bllPermissao.LocalizarPermissao(SessaoUsuario.Session.Instance.UsuID, "frmCategoria");
+            dt = bllPermissao.LocalizarPermissao(Ferramentas.SessaoUsuario.Session.Instance.UsuID, "frmCategoria");
 
             // A user with no permission row for this screen is denied access.
             if (dt.Rows.Count == 0)

@@ -23,7 +23,6 @@ using Microsoft.VisualBasic;
 using DAL.DataSets.OSTableAdapters;
 using DAL.Data;
 using Ferramentas.Classes;
-using roject;
 
 
 namespace ControleDeEstoque

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Ferramentas;
 using Microsoft.Reporting.WinForms;
-using Microsoft.VisualBasic.PowerPacks;
 using System.IO.Compression;
 using WebAlberaApi;
 using QRCoder;

@@ -1,4 +1,3 @@
-using BarcodeLib;
 using BLL;
 using DAL;
 using Ferramentas;
@@ -7,7 +6,6 @@ using Microsoft.Reporting.WinForms;
 using Modelo;
 using Newtonsoft.Json;
 using QRCoder;
-using roject;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -10,7 +10,7 @@ using Modelo;
 using System.Net.Http;
 using ControleDeEstoque;
 using Newtonsoft.Json;
-using ControleDeEstoque.Ferramentas;
+using Ferramentas;
 using System.Data.SqlClient;
 using ControleDeEstoque.Properties;
 using System.Media;
@@ -442,14 +442,14 @@ namespace ControleDeEstoque
                             Ferramentas.VariaveisPublicas.CodigoOS = mOS.OsCodigo;
                             Ferramentas.VariaveisPublicas.GuardaNumeroOs = mOS.OsCodigo;
 
-                            txtCodOS.Text = ControleDeEstoque.Ferramentas.VariaveisPublicas.CodigoOS.ToString();
+                            txtCodOS.Text = Ferramentas.VariaveisPublicas.CodigoOS.ToString();
 
-                            lbl_nOS.Text = ControleDeEstoque.Ferramentas.VariaveisPublicas.CodigoOS.ToString();
-                            lbl_nOS_PA.Text = ControleDeEstoque.Ferramentas.VariaveisPublicas.CodigoOS.ToString();
-                            lblServico.Text = ControleDeEstoque.Ferramentas.VariaveisPublicas.CodigoOS.ToString();
+                            lbl_nOS.Text = Ferramentas.VariaveisPublicas.CodigoOS.ToString();
+                            lbl_nOS_PA.Text = Ferramentas.VariaveisPublicas.CodigoOS.ToString();
+                            lblServico.Text = Ferramentas.VariaveisPublicas.CodigoOS.ToString();
 
-                            lblNumeroOSAnotInt.Text = ControleDeEstoque.Ferramentas.VariaveisPublicas.CodigoOS.ToString();
-                            lblNumeroOSFatur.Text = ControleDeEstoque.Ferramentas.VariaveisPublicas.CodigoOS.ToString();
+                            lblNumeroOSAnotInt.Text = Ferramentas.VariaveisPublicas.CodigoOS.ToString();
+                            lblNumeroOSFatur.Text = Ferramentas.VariaveisPublicas.CodigoOS.ToString();
                             urlPronta = mOS.OsLinkwhatsApp;
                             linkLabelWhatsapp.Enabled = true;
 
@@ -478,12 +478,12 @@ namespace ControleDeEstoque
                             cOs.Alterar(mOS);
                             Ferramentas.VariaveisPublicas.CodigoOS = mOS.OsCodigo;
                             Ferramentas.VariaveisPublicas.GuardaNumeroOs = mOS.OsCodigo;
-                            txtCodOS.Text = ControleDeEstoque.Ferramentas.VariaveisPublicas.CodigoOS.ToString();
-                            lbl_nOS.Text = ControleDeEstoque.Ferramentas.VariaveisPublicas.CodigoOS.ToString();
-                            lbl_nOS_PA.Text = ControleDeEstoque.Ferramentas.VariaveisPublicas.CodigoOS.ToString();
-                            lblServico.Text = ControleDeEstoque.Ferramentas.VariaveisPublicas.CodigoOS.ToString();
-                            lblNumeroOSAnotInt.Text = ControleDeEstoque.Ferramentas.VariaveisPublicas.CodigoOS.ToString();
-                            lblNumeroOSFatur.Text = ControleDeEstoque.Ferramentas.VariaveisPublicas.CodigoOS.ToString();
+                            txtCodOS.Text = Ferramentas.VariaveisPublicas.CodigoOS.ToString();
+                            lbl_nOS.Text = Ferramentas.VariaveisPublicas.CodigoOS.ToString();
+                            lbl_nOS_PA.Text = Ferramentas.VariaveisPublicas.CodigoOS.ToString();
+                            lblServico.Text = Ferramentas.VariaveisPublicas.CodigoOS.ToString();
+                            lblNumeroOSAnotInt.Text = Ferramentas.VariaveisPublicas.CodigoOS.ToString();
+                            lblNumeroOSFatur.Text = Ferramentas.VariaveisPublicas.CodigoOS.ToString();
                             urlPronta = mOS.OsLinkwhatsApp;
                             linkLabelWhatsapp.Enabled = true;
 

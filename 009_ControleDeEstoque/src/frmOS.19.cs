@@ -1,5 +1,4 @@
 #region using
-using BarcodeLib.Barcode.Linear;
 using BLL;
 using DAL;
 using Ferramentas;

@@ -7,13 +7,11 @@ using DAL;
 using BLL;
 
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.PowerPacks.Printing;
 using Microsoft.Reporting.WinForms;
 using AForge.Video;
 using AForge.Video.DirectShow;
 using ControleDeEstoque.Properties;
 
-using BarcodeLib;
 
 using iTextSharp.text;
 using iTextSharp.text.pdf;

@@ -1,5 +1,4 @@
 using AForge.Video.DirectShow;
-using BarcodeLib;
 using BLL;
 using ControleDeEstoque.OS_Status;
 using ControleDeEstoque.TipoDePagamento;

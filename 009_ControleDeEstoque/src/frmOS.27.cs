@@ -16,7 +16,7 @@ using Impressao = ControleDeEstoque.Relatorio.Impressao;
 using System.Drawing.Imaging;
 using font_log;
 using Newtonsoft.Json;
-using ControleDeEstoque.Ferramentas;
+using Ferramentas;
 
 
 

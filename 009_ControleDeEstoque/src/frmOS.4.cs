@@ -6,16 +6,14 @@ using Impressao;
 using System.IO.Ports;
 using System.IO.Compression;
 using Microsoft.Reporting.WinForms;
-using ControleDeEstoque.BLL;
-using ControleDeEstoque.DAL;
-using ControleDeEstoque.Modelo;
+using BLL;
+using DAL;
+using Modelo;
 using Ferramentas;
 using QRCoder;
 using System.Data.SqlClient;
 using System.Security.Policy;
 using System.Runtime.InteropServices.ComTypes;
-using Microsoft.Reporting.Map.WebForms.BingMaps;
-using BarcodeLib;
 
 namespace ControleDeEstoque
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using BLL;
 using DAL;
-using ControleDeEstoque.relatorios;
 using QRCoder;
 using AForge.Video.DirectShow;
 using AForge.Video;

@@ -27,7 +27,7 @@ namespace ControleDeEstoque
 		/// the edited quantity with this one. Every txtQtdPA box must hold a number here, because
 		/// Convert.ToDecimal throws on empty or non-numeric text.
 		/// </summary>
-		private void btnAlterar_Click()
+		private void btnAlterar_Click(object sender, EventArgs e)
 		{
 			this.operacao = "alterar";
 			this.alteraBotoes(2);
@@ -325,7 +325,7 @@ namespace ControleDeEstoque
 		{
 			// Moeda formats the box before the parse below, so Convert.ToDecimal sees the
 			// formatted amount.
-			this.Moeda(ref this.txtValorPeca);
+			Moeda(ref this.txtValorPeca);
 			this.decValorPeca = Convert.ToDecimal(this.txtValorPeca.Text);
 			// Remaining is parts plus service minus down payment, with no discount at this step.
 			// For example, parts 100,00, service 50,00 and down payment 30,00 give a remaining
@@ -379,7 +379,7 @@ namespace ControleDeEstoque
 		{
 			// Mirrors txtValorPeca_TextChanged with service as the changing value. Both handlers
 			// must keep the same order of steps.
-			this.Moeda(ref this.txtValorServ);
+			Moeda(ref this.txtValorServ);
 			this.decValorServ = Convert.ToDecimal(this.txtValorServ.Text);
 			this.decValorArmazenado = decimal.Add(this.decValorPeca, this.decValorServ);
 			this.txtValorTotal.Text = this.decValorArmazenado.ToString();
@@ -401,7 +401,7 @@ namespace ControleDeEstoque
 
 		private void txtValorDesconto_TextChanged(object sender, EventArgs e)
 		{
-			this.Moeda(ref this.txtValorDesconto);
+			Moeda(ref this.txtValorDesconto);
 			// Parts is read again from its box, while service comes from the last value stored by
 			// its own handler.
 			this.decValorPeca = Convert.ToDecimal(this.txtValorPeca.Text);
@@ -693,7 +693,7 @@ namespace ControleDeEstoque
 
 		private void txtValorTotal_TextChanged(object sender, EventArgs e)
 		{
-			this.Moeda(ref this.txtValorTotal);
+			Moeda(ref this.txtValorTotal);
 		}
 
 		private void btnFinalizarOS_Click(object sender, EventArgs e)

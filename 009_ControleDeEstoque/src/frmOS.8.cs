@@ -57,7 +57,7 @@ namespace ControleDeEstoque
 
                 // The print dialog reads the shared VariaveisPublicas values set above, so they
                 // must all be assigned before ShowDialog.
-                using (frmEscolheImpressao i = new frmEscolheImpressao())
+                using (frmEcolherImpressao2 i = new frmEcolherImpressao2())
                 {
                     i.ShowDialog();
 
@@ -112,7 +112,7 @@ namespace ControleDeEstoque
                 VariaveisPublicas.WhatsappNum = "";
                 VariaveisPublicas.WhatsappUrl = "";
                 
-                using (frmEscolheImpressao i = new frmEscolheImpressao())
+                using (frmEcolherImpressao2 i = new frmEcolherImpressao2())
                 {
                     i.ShowDialog();
                     
@@ -189,7 +189,7 @@ namespace ControleDeEstoque
 
                 // This is the only place the print dialog gets the "sim" argument. Keep it
                 // distinct from the button path.
-                using (frmEscolheImpressao i = new frmEscolheImpressao("sim"))
+                using (frmEcolherImpressao2 i = new frmEcolherImpressao2("sim"))
                 {
                    i.ShowDialog();
                 }
@@ -236,7 +236,7 @@ namespace ControleDeEstoque
                 VariaveisPublicas.WhatsappNum = "";
                 VariaveisPublicas.WhatsappUrl = "";
 
-                using (frmEscolheImpressao i = new frmEscolheImpressao())
+                using (frmEcolherImpressao2 i = new frmEcolherImpressao2())
                 {
                     i.ShowDialog();
                 }

@@ -1,6 +1,5 @@
 using AForge.Video;
 using AForge.Video.DirectShow;
-using BarcodeLib;
 using BLL;
 using Microsoft.Reporting.WinForms;
 using Microsoft.VisualBasic;

@@ -1,4 +1,3 @@
-using ControleDeEstoque.Relatórios;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -9,7 +9,6 @@ using System.Drawing;
 using System.Linq;
 using System.Net.Http;
 using System.Windows.Forms;
-using BarcodeLib;
 
 using QRCoder;
 using System.Drawing.Imaging;

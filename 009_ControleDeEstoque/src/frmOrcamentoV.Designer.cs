@@ -46,7 +46,7 @@ namespace ControleDeEstoque
             // 
             // OrcamentoVendaTempBindingSource
             // 
-            this.OrcamentoVendaTempBindingSource.DataSource = typeof(Modelo.OrcamentoVendaTemp);
+            this.OrcamentoVendaTempBindingSource.DataSource = typeof(OrcamentoVendaTemp);
             // 
             // reportViewer1
             // 

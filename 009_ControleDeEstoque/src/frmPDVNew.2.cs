@@ -1,9 +1,7 @@
 using AForge.Video;
 using AForge.Video.DirectShow;
-using BarcodeLib;
 using BLL;
-using ControleDeEstoque.Ferramentas;
-using ControleDeEstoque.Ferramentas.Impressao;
+using Ferramentas;
 using ControleDeEstoque.Properties;
 using ControleDeEstoque.TipoDePagamento;
 using ControleDeEstoque.TipoDePagamentoVenda;
@@ -19,7 +17,7 @@ using System.Linq;
 using System.Media;
 using System.Web;
 using System.Windows.Forms;
-using static ControleDeEstoque.Ferramentas.VariaveisPublicas;
+using static Ferramentas.VariaveisPublicas;
 namespace ControleDeEstoque
 {
     public partial class frmPDVNew : ControleDeEstoque.frmModeloFormularioCadastro

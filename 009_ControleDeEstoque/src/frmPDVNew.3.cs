@@ -17,7 +17,6 @@ using System.Drawing.Printing;
 using System.Net.Http;
 using Newtonsoft.Json;
 using Ferramentas.ImpCupomVenda;
-using BarcodeLib;
 
 namespace ControleDeEstoque
 {
@@ -115,7 +114,7 @@ namespace ControleDeEstoque
                 venda.VenValorDesconto = VariaveisPublicas.ValorDesconto;
                 venda.VenPorcentualDesconto = VariaveisPublicas.Porcentagem;
                 venda.VenComDesconto = VariaveisPublicas.TotalAPagar;
-                venda.VenTroco = VariaveisPublicas.CodigoUsuario;
+                venda.VenTroco = VariaveisPublicas.Troco;
 
                 if (checkBoxVendaVista.Checked == true)
                 {
@@ -367,7 +366,7 @@ namespace ControleDeEstoque
                 venda.VenValorDesconto = VariaveisPublicas.ValorDesconto;
                 venda.VenPorcentualDesconto = VariaveisPublicas.Porcentagem;
                 venda.VenComDesconto = VariaveisPublicas.TotalAPagar;
-                venda.VenTroco = VariaveisPublicas.CodigoUsuario;
+                venda.VenTroco = VariaveisPublicas.Troco;
                 // 1 means a cash sale and 0 means otherwise, which matches the encoding used in
                 // the instalment save.
                 venda.VenAvista = checkBoxVendaVista.Checked ? 1 : 0;

@@ -16,6 +16,7 @@ using ControleDeEstoque.Controles;
 using System.IO;
 using System.Reflection;
 using Newtonsoft.Json;
+using Checkout_Pdv_web_printers;
 
 namespace ControleDeEstoque {
     public partial class frmPDVNew : frmModeloFormularioCadastro {

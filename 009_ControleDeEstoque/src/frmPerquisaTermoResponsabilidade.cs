@@ -108,7 +108,7 @@ namespace ControleDeEstoque
         private void btnEnviarWhats_Click(object sender, EventArgs e)
         {
             //Configura o tipo de mensagem que será enviada por esta janela.
-            ControleDeEstoque.Ferramentas.VariaveisPublicas.WhatsappTipo = "OrdemServico_";
+            Ferramentas.VariaveisPublicas.WhatsappTipo = "OrdemServico_";
 
             // WhatsappNum and WhatsappCliente are read only after this dialog returns OK.
             ControleDeEstoque.OS_Configuracao.frmConfirmarClienteWhatsApp frmZap = new ControleDeEstoque.OS_Configuracao.frmConfirmarClienteWhatsApp();
@@ -120,8 +120,8 @@ namespace ControleDeEstoque
                 {
 
                     string codigo = Ferramentas.VariaveisPublicas.CodigoOS.ToString();
-                    string numeroTelefone = ControleDeEstoque.Ferramentas.VariaveisPublicas.WhatsappNum;
-                    string nomeCliente = ControleDeEstoque.Ferramentas.VariaveisPublicas.WhatsappCliente;
+                    string numeroTelefone = Ferramentas.VariaveisPublicas.WhatsappNum;
+                    string nomeCliente = Ferramentas.VariaveisPublicas.WhatsappCliente;
 
                     //1. Configuração da Pasta e Salvamento do PDF
                     string pastaPdf = Path.Combine(Application.StartupPath, "Pasta_PDF");
@@ -131,7 +131,7 @@ namespace ControleDeEstoque
                     }
                     // Example: order 123 gives Pasta_PDF\OrdemServico_123.pdf under the program
                     // folder. A later send for the same order overwrites that file.
-                    string arquivoCompleto = Path.Combine(pastaPdf, $"{ControleDeEstoque.Ferramentas.VariaveisPublicas.WhatsappTipo}{codigo}.pdf");
+                    string arquivoCompleto = Path.Combine(pastaPdf, $"{Ferramentas.VariaveisPublicas.WhatsappTipo}{codigo}.pdf");
                     byte[] bytes = null;
                     // Renders whatever the viewer holds now, so an edited term goes into the PDF.
                     bytes = this.reportViewerFolhaA4.LocalReport.Render($"PDF");
@@ -150,14 +150,14 @@ namespace ControleDeEstoque
 
                     // Mensagem base
                     string mensagem = $"Olá {nomeCliente}," + "\n "+
-                                     $"{ControleDeEstoque.Ferramentas.VariaveisPublicas.WhatsappTexto} {codigo}." + "\n\n" +
+                                     $"{Ferramentas.VariaveisPublicas.WhatsappTexto} {codigo}." + "\n\n" +
                                      $"";
 
                     // Non-digits are stripped before this, so "(11) 98765-4321" becomes
                     // 11987654321. WhatsappUrl is joined as-is, so it must end where the digits go
                     // and already hold the '?' that '&text=' follows. EscapeDataString encodes the
                     // line breaks and accented letters.
-                    string linkWhats = $"{ControleDeEstoque.Ferramentas.VariaveisPublicas.WhatsappUrl}{numero}&text={Uri.EscapeDataString(mensagem)}";
+                    string linkWhats = $"{Ferramentas.VariaveisPublicas.WhatsappUrl}{numero}&text={Uri.EscapeDataString(mensagem)}";
 
                     // 4. Abrir WhatsApp no navegador
                     try

@@ -21,7 +21,7 @@ namespace ControleDeEstoque
         // Evento acionado quando o formulário é carregado
         private void frmRelatorioOS_FolhaA4_Load(object sender, EventArgs e)
         {
-            ControleDeEstoque.ReportHelper.BlindarAdapters(
+            ReportHelper.BlindarAdapters(
                 RelatorioOSTableAdapter
             );
             // Preenche o relatório com dados da Ordem de Serviço (OS) pela CodigoOS
@@ -46,7 +46,7 @@ namespace ControleDeEstoque
             this.reportViewerFolhaA4.LocalReport.SetParameters(new Microsoft.Reporting.WinForms.ReportParameter("rotuloDefeitoRelatado", Ferramentas.RotulosOS.DefeitoRelatado.ToUpper()));
             this.reportViewerFolhaA4.LocalReport.SetParameters(new Microsoft.Reporting.WinForms.ReportParameter("rotuloObsGeral", Ferramentas.RotulosOS.ObsGeral.ToUpper()));
             // Configura o idioma do relatório para o padrão do Brasil
-            ControleDeEstoque.ReportHelper.ConfigurarPadraoBrasil(this.reportViewerFolhaA4);
+            ReportHelper.ConfigurarPadraoBrasil(this.reportViewerFolhaA4);
             // Atualiza o relatório na interface
             this.reportViewerFolhaA4.RefreshReport();
         }

@@ -19,7 +19,6 @@ using Ferramentas.banco;
 using System.Data.SqlClient;
 using System.IO.Compression;
 using ConfigPix;
-using BarcodeLib;
 using ControleDeEstoque.WhatsApp;
 using url;
 using ControleDeEstoque.AssisTecnica;

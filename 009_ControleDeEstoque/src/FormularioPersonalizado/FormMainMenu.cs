@@ -376,7 +376,7 @@ namespace FormularioPersonalizado
                 return;
             }
 
-            var open = new ControleDeEstoque.Caixa.frmConsultaCaixaRelatorio();
+            var open = new ControleDeEstoque.frmConsultaCaixa();
             lblTitle.Text = "Relatório ...";
             open.ShowDialog();
             open.Dispose();

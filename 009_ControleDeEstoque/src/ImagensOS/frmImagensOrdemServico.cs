@@ -319,7 +319,7 @@ namespace ControleDeEstoque.ImagensOS
                         doc.Add(titulo);
 
                         Paragraph paraText = new Paragraph($"Imagem nº {cont}",
-                        new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.HELVETICA, 12, iTextSharp.text.Font.NORMAL));
+                        new iTextSharp.text.Font(iTextSharp.text.Font.HELVETICA, 12, iTextSharp.text.Font.NORMAL));
                         paraText.Alignment = Element.ALIGN_CENTER;
                         doc.Add(paraText);
 
@@ -341,7 +341,7 @@ namespace ControleDeEstoque.ImagensOS
                         // datahora de geração do documento 
                         Paragraph rodape = new Paragraph(
                             $"Documento Gerado em: {DateTime.Now:dd/MM/yyyy HH:mm}",
-                        new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.HELVETICA, 12));
+                        new iTextSharp.text.Font(iTextSharp.text.Font.HELVETICA, 12));
                         rodape.Alignment = Element.ALIGN_CENTER;
                         doc.Add(rodape);
 

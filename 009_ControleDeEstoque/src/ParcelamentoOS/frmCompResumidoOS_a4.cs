@@ -55,7 +55,7 @@ namespace ControleDeEstoque.ParcelamentoOS
             this.reportsaidaA4.LocalReport.DataSources.Clear();
             // Clearing drops the designer's binding sources. "DataSet1" and "DSParcelas" must
             // match the dataset names in the embedded report.
-            this.reportsaidaA4.LocalReport.DataSources.Add(new ReportDataSource("DataSet1", this.DS_ControleDeEstoque.RelatorioOS));
+            this.reportsaidaA4.LocalReport.DataSources.Add(new ReportDataSource("DataSet1", (System.Data.DataTable)this.DS_ControleDeEstoque.RelatorioOS));
             System.Data.DataTable selParcelas = new BLL.BLLParcelasOS(new DALConexao(StringConexao.StringDeConexao)).LocalizarCarne(_codigoos);
             this.reportsaidaA4.LocalReport.DataSources.Add(new ReportDataSource("DSParcelas", selParcelas));
 

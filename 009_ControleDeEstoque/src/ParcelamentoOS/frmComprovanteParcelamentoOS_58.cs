@@ -98,7 +98,7 @@ namespace ControleDeEstoque.ParcelamentoOS
             this.reportsaidaA4.LocalReport.DataSources.Clear();
             // Replaces the designer's binding sources with the filled table and the instalment
             // list. The names must match the datasets in the embedded report.
-            this.reportsaidaA4.LocalReport.DataSources.Add(new ReportDataSource("DataSet1", this.DS_ControleDeEstoque.RelatorioOS));
+            this.reportsaidaA4.LocalReport.DataSources.Add(new ReportDataSource("DataSet1", (System.Data.DataTable)this.DS_ControleDeEstoque.RelatorioOS));
             System.Data.DataTable selParcelas = new BLL.BLLParcelasOS(new DALConexao(StringConexao.StringDeConexao)).LocalizarCarne(VariaveisPublicas.CodigoOS);
             this.reportsaidaA4.LocalReport.DataSources.Add(new ReportDataSource("DSParcelas", selParcelas));
 

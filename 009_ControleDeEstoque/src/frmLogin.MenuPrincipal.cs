@@ -1,0 +1,12 @@
+namespace ControleDeEstoque
+{
+    public partial class frmLogin
+    {
+        partial void AbrirMenuPrincipal()
+        {
+            var menu = new FormularioPersonalizado.FormMainMenu();
+            menu.ShowDialog();
+            menu.Dispose();
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Windows.Forms;
+using Ferramentas;
+
+namespace ControleDeEstoque
+{
+    /// <summary>
+    /// Primeira tela do sistema: aparece enquanto o sistema inicia e depois abre o login.
+    /// </summary>
+    public partial class frmSplash : Form
+    {
+        public frmSplash()
+        {
+            InitializeComponent();
+            lblVersao.Text = VersaoSistema.VersaoSis;
+            lblDireitos.Text = VersaoSistema.Direitos;
+        }
+
+        private void timerSplash_Tick(object sender, EventArgs e)
+        {
+            timerSplash.Stop();
+            Hide();
+            var login = new frmLogin();
+            login.ShowDialog();
+            login.Dispose();
+            Close();
+        }
+    }
+}

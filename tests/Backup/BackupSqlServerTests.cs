@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Xunit;
+
+namespace ControleDeEstoque.Tests.Backup
+{
+    /// <summary>BackupSQLAlternativo.exe: BACKUP/RESTORE DATABASE through the stand-in.</summary>
+    [Collection("Backup")]
+    public class BackupSqlServerTests : IDisposable
+    {
+        readonly ProgramaBackup p = new ProgramaBackup();
+
+        public void Dispose() { p.Dispose(); }
+
+        [Fact]
+        public void BackupAutomatico_GeraOBakEMantemSoAQuantidadeDefinida()
+        {
+            string backup = p.Sub("BackupSQL");
+            Directory.CreateDirectory(Path.Combine(p.Pasta, "ImagensOS"));
+            File.WriteAllText(Path.Combine(p.Pasta, "ImagensOS", "os1.jpg"), "imagem");
+            foreach (string antigo in new[] { "a.bak", "b.bak" }) { File.WriteAllText(Path.Combine(backup, antigo), ""); Thread.Sleep(1100); }
+            p.Conf("LocalBackupSQL.dll", backup);
+            p.Conf("qtdBackup.dll", "2");
+            p.Conf("AutoBackup.dll", "sim");
+            p.Conf("p_imgOS.dll", Path.Combine(p.Pasta, "ImagensOS"));
+            using (var s = p.Iniciar(p.Sub("dados"), "BKTESTE"))
+            {
+                s.Escalar("insert into cliente (cli_nome, cli_cel) values ('Cliente Backup SQL', '2')");
+                p.Conf("ConfCon.dll", "127.0.0.1", "BKTESTE", "BD_OS", "sa", "teste");
+
+                string telas = p.Rodar("sql");
+
+                Assert.DoesNotContain("frmConfigurarServidor", telas);
+                var baks = Directory.GetFiles(backup, "*.bak").Select(Path.GetFileName).OrderBy(n => n).ToList();
+                Assert.Equal(2, baks.Count);
+                Assert.Equal("b.bak", baks[1]);
+                Assert.StartsWith("BD_OS_backup_", baks[0]);
+                Assert.Single(Directory.GetFiles(Path.Combine(backup, "ImagensOS"), "*.zip"));
+            }
+        }
+
+        [Fact]
+        public void Restaurar_DevolveALinhaAlteradaDepoisDoBackup()
+        {
+            string arquivo = Path.Combine(p.Sub("BackupSQL"), "BD_OS_backup_teste.bak");
+            using (var s = p.Iniciar(p.Sub("dados")))
+            {
+                s.Escalar("insert into cliente (cli_nome, cli_cel) values ('Antes do backup', '3')");
+                string master = s.Conexao.Replace("Initial Catalog=BD_OS", "Initial Catalog=master");
+                var progresso = new List<int>();
+                using (var m = new BackupManager(master))
+                    m.BackupDatabaseAsync("BD_OS", arquivo, new Progresso(progresso)).GetAwaiter().GetResult();
+                Assert.True(File.Exists(arquivo));
+                Assert.Contains(100, progresso);
+
+                s.Escalar("update cliente set cli_nome = 'Depois do backup' where cli_cel = '3'");
+                using (var m = new BackupManager(master))
+                    m.RestoreDatabaseAsync("BD_OS", arquivo, null).GetAwaiter().GetResult();
+
+                Assert.Equal("Antes do backup", s.Escalar("select cli_nome from cliente where cli_cel = '3'"));
+            }
+        }
+
+        [Fact]
+        public void ServidorErradoNoConfCon_AbreAConfiguracaoDoServidor()
+        {
+            p.Conf("ConfCon.dll", "127.0.0.1", "NAOEXISTE", "BD_OS", "sa", "teste");
+
+            Assert.Contains("tela: frmConfigurarServidor", p.Rodar("sql"));
+        }
+
+        /// <summary>Records the reports at once (Progress&lt;T&gt; would post them to a thread pool).</summary>
+        sealed class Progresso : IProgress<int>
+        {
+            readonly List<int> valores;
+            public Progresso(List<int> valores) { this.valores = valores; }
+            public void Report(int valor) { lock (valores) valores.Add(valor); }
+        }
+    }
+}

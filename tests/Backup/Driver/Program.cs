@@ -1,0 +1,68 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace BackupDriver
+{
+    /// <summary>
+    /// Runs one job of a backup program through its own screens and prints the modal windows
+    /// it opened ("tela: NAME"). Usage: BackupDriver JOB [FOLDER].
+    /// </summary>
+    static class Program
+    {
+        static int Main(string[] args)
+        {
+            string job = args[0], pasta = args.Length > 1 ? args[1] : "";
+            Func<Form, bool> responder = null;
+            Action acao;
+            switch (job)
+            {
+                case "backup-local": acao = () => Clicar001(pasta, "btnEscolherLocalBackup", null); break;
+                case "restaurar-local": acao = () => Clicar001(pasta, "btnRestaurar", null); break;
+                case "restaurar-outro": acao = () => Clicar001("", "btnOutroBk", pasta); break;
+                case "resetar-local":
+                    acao = () => Clicar001(pasta, "button1", null);
+                    responder = f =>
+                    {
+                        if (!(f is NovoSistemaBackup.frmImputeBox)) return false;
+                        Telas.Todos(f).OfType<TextBox>().Single().Text = "DELETAR DADOS";
+                        ((Button)f.AcceptButton).PerformClick();
+                        return true;
+                    };
+                    break;
+                case "sql":
+                    // The SQL Server program as the main menu starts it; a configuration screen
+                    // is left with its close button.
+                    acao = () => Application.Run(new BackupSqlServer.frmBackup());
+                    responder = f =>
+                    {
+                        if (f is BackupSqlServer.frmMeuBackup) return true;
+                        if (!(f is BackupSqlServer.frmConfigurarServidor)) return false;
+                        Telas.Controle<Button>(f, "btnFechar").PerformClick();
+                        return true;
+                    };
+                    break;
+                default: throw new ArgumentException(job);
+            }
+            foreach (string tela in Telas.Rodar(acao, responder)) Console.WriteLine("tela: " + tela);
+            return 0;
+        }
+
+        /// <summary>Opens Backup.exe's screen with its backup folder set and clicks one button.</summary>
+        static void Clicar001(string pastaBackup, string botao, string outraPasta)
+        {
+            Type tipo = typeof(NovoSistemaBackup.frmBackup).Assembly.GetType("OSSystemBackup.Properties.Settings");
+            object config = tipo.GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null);
+            tipo.GetProperty("strLocalBackupBancoDeDadosOSSystem").SetValue(config, pastaBackup);
+            tipo.GetMethod("Save").Invoke(config, null);
+
+            var frm = new NovoSistemaBackup.frmBackup();
+            if (outraPasta != null) frm.PastaBackup = outraPasta;
+            frm.Show();
+            Application.DoEvents();
+            Telas.Controle<Button>(frm, botao).PerformClick();
+            if (!frm.IsDisposed) frm.Dispose();
+        }
+    }
+}
