@@ -55,7 +55,6 @@ sealed class SqlType
                 return name == "sysname" ? new(Ty.NVarChar, 128) : name == "time" ? new(Ty.NVarChar, 16) :
                        name == "uniqueidentifier" ? new(Ty.NVarChar, 36) : Max;
             case "binary": case "varbinary": case "image": case "timestamp": case "rowversion": case "blob": return Binary;
-            case "real_": return null;
         }
         return null;
     }

@@ -28,7 +28,7 @@ namespace ControleDeEstoque.Tests.Database
                 CliCod = NovoCliente(nomeCliente), EquiCod = eq.EquiCodigo, MarCod = ma.MarCod, ModCod = mo.ModCod,
                 TecCod = te.TecCod, FunCod = te.TecCod, StatusCod = 2, EmpresaCod = 1,
                 OsDescricao = "Não liga", Osserv1Cod = 1, Osserv1 = "Troca de tela", Osqtserv1 = 1,
-                Osvlinitserv1 = 150.50m, Osvlserv1 = 150.50m, OsTotserv = 150.50m, OsValorservico = 150.50m,
+                Osvlinitserv1 = 150.50m, Osvlserv1 = 150.50m, Ostotserv = 150.50m, OsValorservico = 150.50m,
                 OsValortotal = 150.50m,
             };
             new DALOs(Cx()).Incluir(os);

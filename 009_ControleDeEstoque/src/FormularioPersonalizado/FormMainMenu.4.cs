@@ -8,20 +8,14 @@ using Ferramentas;
 using Ferramentas.SessaoUsuario;
 using Modelo;
 using System.Security.Cryptography;
-using Impressao;
-using Relatorios;
 using AtivarWindows;
 using Microsoft.Win32;
 using ControleDeEstoque.ImagensOS;
 using ControleDeEstoque.OS_Configuracao;
-using ControleDeEstoque.Online;
-using Ferramentas.banco;
 using System.Data.SqlClient;
 using System.IO.Compression;
 using ConfigPix;
-using ControleDeEstoque.WhatsApp;
 using url;
-using ControleDeEstoque.AssisTecnica;
 using ControleDeEstoque.ParcelamentoOS;
 
 namespace FormularioPersonalizado
