@@ -1,5 +1,3 @@
-using System;
-
 namespace Modelo
 {
     /// <summary>
@@ -7,7 +5,28 @@ namespace Modelo
     /// </summary>
     public class ModeloTipoE
     {
-        public int ID { get; set; }
-        public string Descricao { get; set; }
+        private int id_tipoes;
+        private string descricao;
+
+        /// <summary>
+        /// ID 0 and an empty description by default.
+        /// </summary>
+        public ModeloTipoE()
+        {
+            this.ID = 0;
+            this.Descricao = "";
+        }
+
+        public int ID
+        {
+            get { return id_tipoes; }
+            set { id_tipoes = value; }
+        }
+
+        public string Descricao
+        {
+            get { return descricao; }
+            set { descricao = value; }
+        }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using Microsoft.Reporting.WinForms;
-using Modelo.Valida;
 using System.IO.Compression;
 using System.Xml.Serialization;
 using Ferramentas;

@@ -7,22 +7,14 @@ using System.Windows.Forms;
 using Modelo;
 using BLL;
 using DAL;
-using ControleDeEstoque.Resources;
 using ControleDeEstoque.Properties;
 using Ferramentas;
 using System.ComponentModel.DataAnnotations;
 using System.Data.SqlClient;
-using SampleEscPos;
-using DAL.image_control;
-using Ferramentas.Entity;
 using VariaveisPublicas = Ferramentas.VariaveisPublicas;
 using System.Net.Http;
 using Newtonsoft.Json;
-using Ferramentas.Events;
 using Microsoft.VisualBasic;
-using DAL.DataSets.OSTableAdapters;
-using DAL.Data;
-using Ferramentas.Classes;
 
 
 namespace ControleDeEstoque

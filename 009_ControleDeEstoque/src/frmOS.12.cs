@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Ferramentas;
 using Microsoft.Reporting.WinForms;
 using System.IO.Compression;
-using WebAlberaApi;
 using QRCoder;
 using System.Linq;
 

@@ -10,17 +10,14 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Ferramentas.Properties;
 using ConfigPix;
 using System.Net.Http;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Microsoft.Reporting.WinForms;
-using Modelo.ContratoModel;
 
 //API Pix
-using IDCodigoPix;
 using System.Drawing.Imaging;
 using Newtonsoft.Json.Serialization;
 

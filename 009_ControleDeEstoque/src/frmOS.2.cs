@@ -5,7 +5,6 @@ using System.ComponentModel;
 using DAL;
 using Modelo;
 using BLL;
-using Modelo.Modelos;
 
 
 namespace ControleDeEstoque

@@ -16,7 +16,6 @@ using ControleDeEstoque.Properties;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using Ferramentas;
-using ControleDeEstoque.Account_Panel;
 
 using ConfigPix;
 using System.IO.Compression;

@@ -1,18 +1,12 @@
 #region usings
 using Ferramentas;
-using Historico;
 using Modelo;
-using Modelo.Cupom;
-using ModeloCLS.Validacao;
-using ModeloCLS.Validacao.String;
-using Negocio;
 using QRCoder;
 using System;
 using System.Drawing;
 using System.Net.Http;
 using System.Web;
 using System.Windows.Forms;
-using Impressao = ControleDeEstoque.Relatorio.Impressao;
 using System.Drawing.Imaging;
 using font_log;
 using Newtonsoft.Json;

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Printing;
-using Impressao;
 using System.IO.Ports;
 using System.IO.Compression;
 using Microsoft.Reporting.WinForms;

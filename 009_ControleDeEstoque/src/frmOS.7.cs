@@ -1,8 +1,5 @@
 using BLL;
-using ControleDeEstoque.Cadastros;
-using ControleDeEstoque.EstoquePeca;
 using ControleDeEstoque.TipoDePagamento;
-using ControleDeEstoque.Vendas;
 using DAL;
 using Ferramentas;
 using Microsoft.VisualBasic;

@@ -6,9 +6,6 @@ using System.Windows.Forms;
 using BLL;
 using DAL;
 using Ferramentas;
-using Ferramentas.Parcelamentos.View;
-using Ferramentas.Class;
-using Ferramentas.ws;
 using Modelo;
 
 namespace ControleDeEstoque

@@ -14,7 +14,6 @@ using QRCoder;
 using System.Drawing.Imaging;
 using Microsoft.Reporting.WinForms;
 using ControleDeEstoque;
-using ControleDeEstoque.ClasseCodigo;
 
 namespace ControleDeEstoque
 {

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Ferramentas;
 using BLL;
-using ControleDeEstoque.HorasRelogio;
 using ControleDeEstoque.ParcelamentoVenda;
 using System.Data.SqlClient;
 using System.IO;
 using System.Resources;
-using ControleDeEstoque.Geral;
 using ControleDeEstoque.Properties;
 using Modelo;
 using DAL;
@@ -16,7 +14,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Net.Http;
 using Newtonsoft.Json;
-using Ferramentas.ImpCupomVenda;
 
 namespace ControleDeEstoque
 {

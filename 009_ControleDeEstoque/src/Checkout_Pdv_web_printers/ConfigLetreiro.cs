@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using CFdwire;
 
 namespace Checkout_Pdv_web_printers
 {

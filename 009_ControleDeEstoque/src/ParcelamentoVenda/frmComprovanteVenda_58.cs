@@ -1,4 +1,3 @@
-using ControleDeEstoque.frmConsultas;
 using Ferramentas;
 using BLL;
 using DAL;
