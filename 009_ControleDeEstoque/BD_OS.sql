@@ -161,7 +161,7 @@ CREATE TABLE produto (
     pro_nome       NVARCHAR(150) NOT NULL,
     pro_descricao  NVARCHAR(200) NULL,    -- the bar code
     pro_qtde       DECIMAL(18,2) NOT NULL DEFAULT 0,
-    umed_cod       INT NULL,
+    umed_cod       INT NULL DEFAULT 0,  -- read without a NULL check; Incluir leaves it out
     pro_foto       VARBINARY(MAX) NULL,
     pro_valorpago  DECIMAL(18,2) NOT NULL DEFAULT 0,
     pro_valorvenda DECIMAL(18,2) NOT NULL DEFAULT 0,

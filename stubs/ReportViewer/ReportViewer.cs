@@ -50,6 +50,10 @@ namespace Microsoft.Reporting.WinForms
 
         public void RefreshReport() => Mostrar();
 
-        private void Mostrar() => vista.Text = string.Join(Environment.NewLine, LocalReport.Listagem());
+        private void Mostrar()
+        {
+            vista.Text = string.Join(Environment.NewLine, LocalReport.Listagem());
+            vista.Select(0, 0);
+        }
     }
 }

@@ -101,7 +101,8 @@ static class Program
         if (createOnly) return 0;
 
         var listener = new TcpListener(IPAddress.Loopback, port);
-        listener.Start();
+        try { listener.Start(); }
+        catch (SocketException e) { Console.Error.WriteLine($"cannot listen on 127.0.0.1:{port}: {e.Message}"); return 1; }
         int actual = ((IPEndPoint)listener.LocalEndpoint).Port;
         if (instance != null) new Thread(() => Browser(instance, actual)) { IsBackground = true }.Start();
         Console.WriteLine($"listening on 127.0.0.1:{actual}");

@@ -198,6 +198,7 @@ sealed class Parser
                         "WITH" => !(i + 2 < t.Count && t[i + 1].IsName && (t[i + 2].Is("AS") || t[i + 2].IsOp("("))) || fu == "BACKUP" || fu == "RESTORE" || fu == "ALTER" || fu == "CREATE" || fu == "DBCC",
                         "ALTER" or "DROP" => fu == "ALTER" && i + 1 < t.Count && t[i + 1].Is("COLUMN") || fu == "ALTER" && u == "DROP",
                         "EXEC" or "EXECUTE" => fu == "INSERT",
+                        "ROLLBACK" => prev != null && prev.Is("WITH"),
                         _ => false
                     };
                     if (!cont && (first == null ? i > from : true)) break;

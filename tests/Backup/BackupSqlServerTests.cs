@@ -34,10 +34,10 @@ namespace ControleDeEstoque.Tests.Backup
                 string telas = p.Rodar("sql");
 
                 Assert.DoesNotContain("frmConfigurarServidor", telas);
-                var baks = Directory.GetFiles(backup, "*.bak").Select(Path.GetFileName).OrderBy(n => n).ToList();
+                var baks = Directory.GetFiles(backup, "*.bak").Select(Path.GetFileName).ToList();
                 Assert.Equal(2, baks.Count);
-                Assert.Equal("b.bak", baks[1]);
-                Assert.StartsWith("BD_OS_backup_", baks[0]);
+                Assert.Contains("b.bak", baks);
+                Assert.Contains(baks, n => n.StartsWith("BD_OS_backup_"));
                 Assert.Single(Directory.GetFiles(Path.Combine(backup, "ImagensOS"), "*.zip"));
             }
         }

@@ -20,7 +20,7 @@ namespace ControleDeEstoque.Tests.Database
 
             var conta = new ModeloConta(0, Unico("Fornecedor"), "pagamentos");
             new DALConta(Cx()).Incluir(conta);
-            var sangria = new ModeloSangria(0, DateTime.Now, 40.10m, 1, conta.IdConta, "troco");
+            var sangria = new ModeloSangria { Data = DateTime.Now, ValorSangria = 40.10m, UserCod = 1, IdConta = conta.IdConta, Anot = "troco" };
             new DALSangria(Cx()).Incluir(sangria);
             caixa.IncluirCTSangria(new ModeloCaixa { ValorSaida = 40.10m, TipoValor = "Dinheiro", UserCod = 1, IdTipoES = 5, SanCod = sangria.SanCod });
             caixa.IncluirInjetarValor(new ModeloCaixa { ValorEntrada = 100.25m, TipoValor = "Dinheiro", UserCod = 1, IdTipoES = 6 });
@@ -36,7 +36,7 @@ namespace ControleDeEstoque.Tests.Database
         {
             var conta = new ModeloConta(0, Unico("Aluguel"), "");
             new DALConta(Cx()).Incluir(conta);
-            new DALSangria(Cx()).Incluir(new ModeloSangria(0, DateTime.Now, 5m, 1, conta.IdConta, ""));
+            new DALSangria(Cx()).Incluir(new ModeloSangria { Data = DateTime.Now, ValorSangria = 5m, UserCod = 1, IdConta = conta.IdConta, Anot = "" });
 
             Assert.ThrowsAny<Exception>(() => new DALConta(Cx()).Excluir(conta.IdConta));
         }

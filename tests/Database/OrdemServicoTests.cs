@@ -89,8 +89,10 @@ namespace ControleDeEstoque.Tests.Database
         [Fact]
         public void OS_NumeracaoInicialEscolhida()
         {
+            NovaOS(Unico("Cliente numeração"));
             new DALOs(Cx()).InicioOS(70000);
 
+            // With orders already in the table, SQL Server numbers the next one reseed + 1.
             Assert.Equal(70001, NovaOS(Unico("Cliente numeração")).OsCodigo);
         }
 

@@ -10,7 +10,7 @@ using Xunit;
 namespace ControleDeEstoque.Tests.Database
 {
     /// <summary>
-    /// Calls every public method of every DAL class once with plain values (0, "0", today, models
+    /// Calls every public method of every DAL class (and every table adapter) once with plain values (0, "0", today, models
     /// with empty text), so that each SQL text the DAL sends reaches the SQL Server stand-in.
     /// A method may fail for a reason of the data (a key, a NULL, a missing row); it must not
     /// fail because its SQL was not understood.
@@ -64,10 +64,39 @@ namespace ControleDeEstoque.Tests.Database
             Assert.True(falhas.Count == 0, string.Join("\n", falhas));
         }
 
-        /// <summary>The error text of one call: the exception, or the message a method returns instead.</summary>
-        private string Chamar(Type t, MethodInfo m)
+        /// <summary>The same for the typed DataSet's table adapters of the main program.</summary>
+        [Fact]
+        public void TodaConsultaDosTableAdapters_Entendida()
         {
-            object dal = Activator.CreateInstance(t, Cx());
+            var falhas = new List<string>();
+            IEnumerable<Type> adaptadores = typeof(ControleDeEstoque.DS_ControleDeEstoque).Assembly.GetTypes()
+                .Where(t => t.IsClass && !t.IsAbstract && t.IsPublic && t.Name.EndsWith("TableAdapter")
+                            && t.GetConstructor(Type.EmptyTypes) != null);
+            Assert.True(adaptadores.Count() > 20, "table adapters not found");
+            foreach (Type t in adaptadores)
+            {
+                foreach (MethodInfo m in t.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly).Where(m => !m.IsSpecialName))
+                {
+                    string erro = null;
+                    try { m.Invoke(Activator.CreateInstance(t), m.GetParameters().Select(p => Valor(p.ParameterType)).ToArray()); }
+                    catch (TargetInvocationException e) { erro = e.InnerException.Message; }
+                    if (erro != null && SinaisDeSqlNaoEntendido.Any(s => erro.IndexOf(s, StringComparison.OrdinalIgnoreCase) >= 0))
+                        falhas.Add(t.Name + "." + m.Name + ": " + erro);
+                }
+            }
+
+            Assert.True(falhas.Count == 0, string.Join("\n", falhas));
+        }
+
+        /// <summary>
+        /// The error text of one call: the exception, or the message a method returns instead.
+        /// Methods that run inside the caller's transaction expect the connection open already.
+        /// </summary>
+        private string Chamar(Type t, MethodInfo m, bool aberta = false)
+        {
+            DALConexao cx = Cx();
+            if (aberta) cx.Conectar();
+            object dal = Activator.CreateInstance(t, cx);
             try
             {
                 object r = m.Invoke(dal, m.GetParameters().Select(p => Valor(p.ParameterType)).ToArray());
@@ -75,14 +104,20 @@ namespace ControleDeEstoque.Tests.Database
             }
             catch (TargetInvocationException e)
             {
+                if (!aberta && e.InnerException.Message.Contains("open and available Connection")) return Chamar(t, m, true);
                 return e.InnerException.GetType().Name + ": " + e.InnerException.Message;
+            }
+            finally
+            {
+                cx.DesConectar();
             }
         }
 
         private static object Valor(Type tipo)
         {
             if (tipo == typeof(string)) return "0";
-            if (tipo == typeof(DateTime)) return DateTime.Today;
+            if (tipo == typeof(DateTime) || tipo == typeof(DateTime?)) return DateTime.Today;
+            if (typeof(System.Data.DataTable).IsAssignableFrom(tipo)) return Activator.CreateInstance(tipo);
             if (tipo == typeof(bool)) return false;
             if (tipo.IsValueType) return Activator.CreateInstance(tipo);
             if (typeof(IList).IsAssignableFrom(tipo) && tipo.IsGenericType)

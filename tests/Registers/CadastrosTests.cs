@@ -15,7 +15,12 @@ namespace ControleDeEstoque.Tests.Registers
     /// </summary>
     public class CadastrosTests : BancoDeDadosTeste
     {
-        public CadastrosTests(SqlServerFixture bd) : base(bd) { Session.Instance.UsuID = 1; }
+        public CadastrosTests(SqlServerFixture bd) : base(bd)
+        {
+            // As Program.Main does: the screens read and write values as "0,00".
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR", false);
+            Session.Instance.UsuID = 1;
+        }
 
         private static object Membro(object tela, string nome)
         {

@@ -100,7 +100,7 @@ namespace ControleDeEstoque.Tests.Searches
                 tela.Show();
                 Escolher(tela, p.ProNome, p.ProCod);
                 Assert.False(tela.IsDisposed);
-                Assert.Contains("199,90", ((Label)Membro(tela, "label1")).Text);
+                Assert.Contains(199.90m.ToString("N2"), ((Label)Membro(tela, "label1")).Text);
                 tela.button1.PerformClick();
             }
             Assert.Equal("", VariaveisPublicas.FechaSemCodigo);

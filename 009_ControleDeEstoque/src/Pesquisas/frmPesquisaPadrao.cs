@@ -7,13 +7,12 @@ namespace ControleDeEstoque
 {
     /// <summary>
     /// Janela de pesquisa com a grade dgvPadrao, como frmPesquisarTipoPagamento: o código da linha
-    /// escolhida fica em codigo para quem abriu; fechar pelo X sem escolher marca
+    /// escolhida fica em codigo para quem abriu; fechar pelo botão X (button1) sem escolher marca
     /// VariaveisPublicas.FechaSemCodigo = "fechou". Cada tela filha diz o que lista e o que guarda.
     /// </summary>
     public partial class frmPesquisaPadrao : frmModeloFormularioPesquisar
     {
         public int codigo;
-        public int ultimaLinha;
         /// <summary>Falso nas telas cujo chamador não lê FechaSemCodigo.</summary>
         protected bool marcaFechou = true;
 
@@ -31,8 +30,8 @@ namespace ControleDeEstoque
             return true;
         }
 
-        /// <summary>Tela de cadastro aberta pelo botão Cadastrar, ou null quando não há.</summary>
-        protected virtual Form TelaCadastro() { return null; }
+        /// <summary>Cria a tela de cadastro aberta pelo botão Cadastrar; null quando não há.</summary>
+        protected Func<Form> telaCadastro;
 
         /// <summary>Colunas mostradas, aos pares nome e título (a primeira é o código, a segunda se
         /// estica); as outras ficam ocultas.</summary>
@@ -66,7 +65,7 @@ namespace ControleDeEstoque
         private void frmPesquisaPadrao_Load(object sender, EventArgs e)
         {
             // O botão de cadastro só aparece quando quem abriu permite cadastrar por aqui.
-            btnCadastrar.Visible = VariaveisPublicas2.AbrirTelaCadastros == "sim" && TelaCadastro() != null;
+            btnCadastrar.Visible = VariaveisPublicas2.AbrirTelaCadastros == "sim" && telaCadastro != null;
             CarregaGrid();
         }
 
@@ -77,7 +76,6 @@ namespace ControleDeEstoque
 
         protected void Aplicar(DataGridViewRow linha)
         {
-            ultimaLinha = linha.Index;
             if (Escolher(linha))
                 Close();
         }
@@ -122,7 +120,7 @@ namespace ControleDeEstoque
         private void btnCadastrar_Click(object sender, EventArgs e)
         {
             VariaveisPublicas2.CodigoTelaCadastros = 0;
-            Form cadastro = TelaCadastro();
+            Form cadastro = telaCadastro();
             cadastro.ShowDialog();
             cadastro.Dispose();
             int novo = VariaveisPublicas2.CodigoTelaCadastros;

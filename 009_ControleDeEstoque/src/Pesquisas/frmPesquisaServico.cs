@@ -19,6 +19,7 @@ namespace ControleDeEstoque
             Name = "frmPesquisaServico";
             Text = ":: Pesquisar Serviço ::";
             label1.Text = "Pesquise ou Cadastre um Serviço";
+            telaCadastro = () => new frmServico();
         }
 
         protected override DataTable Listar(string valor)
@@ -38,7 +39,5 @@ namespace ControleDeEstoque
             valor = Convert.ToDecimal(linha.Cells["serv_valor"].Value);
             return true;
         }
-
-        protected override Form TelaCadastro() { return new frmServico(); }
     }
 }

@@ -1,5 +1,4 @@
 using System.Data;
-using System.Windows.Forms;
 using DAL;
 
 namespace ControleDeEstoque
@@ -15,6 +14,7 @@ namespace ControleDeEstoque
             Name = "frmPesquisarMarca";
             Text = ":: Pesquisar Marca ::";
             label1.Text = "Pesquise ou Cadastre uma Marca";
+            telaCadastro = () => new frmMarcaEqui();
         }
 
         protected override DataTable Listar(string valor)
@@ -23,7 +23,5 @@ namespace ControleDeEstoque
         }
 
         protected override string[] Colunas() { return new[] { "mar_cod", "Código", "mar_nome", "Marca" }; }
-
-        protected override Form TelaCadastro() { return new frmMarcaEqui(); }
     }
 }

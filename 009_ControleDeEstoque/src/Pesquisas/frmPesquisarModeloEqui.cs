@@ -1,5 +1,4 @@
 using System.Data;
-using System.Windows.Forms;
 using DAL;
 
 namespace ControleDeEstoque
@@ -15,6 +14,7 @@ namespace ControleDeEstoque
             Name = "frmPesquisarModeloEqui";
             Text = ":: Pesquisar Modelo ::";
             label1.Text = "Pesquise ou Cadastre um Modelo";
+            telaCadastro = () => new frmModeloEqui();
         }
 
         protected override DataTable Listar(string valor)
@@ -23,7 +23,5 @@ namespace ControleDeEstoque
         }
 
         protected override string[] Colunas() { return new[] { "mod_cod", "Código", "mod_nome", "Modelo" }; }
-
-        protected override Form TelaCadastro() { return new frmModeloEqui(); }
     }
 }
