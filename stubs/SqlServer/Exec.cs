@@ -141,6 +141,7 @@ sealed partial class Session
         kind ??= "statement";
         string K = kind.ToUpperInvariant();
         if (msg.StartsWith("no such table: ")) return new SqlError(208, $"Invalid object name '{msg.Substring(15).Replace("main.", "")}'.");
+        if (msg.Contains(" has no column named ")) return new SqlError(207, $"Invalid column name '{msg.Substring(msg.IndexOf(" has no column named ") + 21)}'.");
         if (msg.StartsWith("no such column: ")) return new SqlError(207, $"Invalid column name '{msg.Substring(16).Split('.').Last()}'.");
         if (msg.StartsWith("UNIQUE constraint failed: ") || msg.StartsWith("PRIMARY KEY"))
         {

@@ -230,12 +230,45 @@ sealed class Translator
     public Translator(List<Tok> toks, Schema schema, Func<string, SqlType> varType)
     {
         t = toks; this.schema = schema; this.varType = varType;
+        FindTables();
+        if (t.Count > 2 && t[0].Is("WITH")) { CteTypes(); FindTables(); }
+    }
+
+    readonly Dictionary<string, Dictionary<string, SqlType>> cte = new(StringComparer.OrdinalIgnoreCase);
+
+    void FindTables()
+    {
+        TablesUsed.Clear(); Alias.Clear();
         for (int i = 0; i < t.Count; i++)
         {
-            if (!t[i].IsName || !schema.Tables.ContainsKey(t[i].T) || i > 0 && t[i - 1].IsOp(".") && !IsDbo(t[i - 2])) continue;
+            if (!t[i].IsName || !(schema.Tables.ContainsKey(t[i].T) || cte.ContainsKey(t[i].T)) || i > 0 && t[i - 1].IsOp(".") && !IsDbo(t[i - 2])) continue;
             TablesUsed.Add(t[i].T);
             int k = i + 1; if (k < t.Count && t[k].Is("AS")) k++;
             if (k < t.Count && t[k].IsName && !NotAlias.Contains(t[k].T)) Alias[t[k].T] = t[i].T;
+        }
+    }
+
+    /// <summary>Column types of the common table expressions of a WITH statement.</summary>
+    void CteTypes()
+    {
+        for (int i = 1; i + 2 < t.Count;)
+        {
+            string name = t[i++].T; List<string> names = null;
+            if (t[i].IsOp("(")) { int m = Lexer.Match(t, i, t.Count); names = Lexer.SplitCommas(t, i + 1, m).Select(p => t[p.Item1].T).ToList(); i = m + 1; }
+            if (!t[i].Is("AS") || !t[i + 1].IsOp("(") || !t[i + 2].Is("SELECT")) return;
+            int close = Lexer.Match(t, i + 1, t.Count);
+            var cols = new Dictionary<string, SqlType>(StringComparer.OrdinalIgnoreCase);
+            var items = SelectItems(i + 2, close, out _);
+            for (int k = 0; k < items.Count; k++)
+            {
+                var (n, end) = ItemName(items[k].Item1, items[k].Item2);
+                if (n == null) continue;
+                string cn = names != null && k < names.Count ? names[k] : n;
+                if (Infer(items[k].Item1, end) is { } ty) cols[cn] = ty;
+            }
+            cte[name] = cols; FindTables();
+            i = close + 1;
+            if (i < t.Count && t[i].IsOp(",")) i++; else return;
         }
     }
     static bool IsDbo(Tok x) => x != null && x.IsName && x.T.Equals("dbo", StringComparison.OrdinalIgnoreCase);
@@ -428,9 +461,9 @@ sealed class Translator
         if (qual != null)
         {
             string tbl = Alias.TryGetValue(qual, out var real) ? real : qual;
-            return schema.Col(tbl, col);
+            return cte.TryGetValue(tbl, out var cc) ? cc.GetValueOrDefault(col) : schema.Col(tbl, col);
         }
-        foreach (var tb in TablesUsed) if (schema.Col(tb, col) is { } ty) return ty;
+        foreach (var tb in TablesUsed) if ((cte.TryGetValue(tb, out var cc) ? cc.GetValueOrDefault(col) : schema.Col(tb, col)) is { } ty) return ty;
         return null;
     }
 
@@ -495,7 +528,15 @@ sealed class Translator
                 case "SUM": { var at = Arg(0); return at == null ? null : at.T == Ty.Decimal ? new SqlType(Ty.Decimal, -1, 38, at.S) : at.T is Ty.TinyInt or Ty.SmallInt or Ty.Bit ? SqlType.Int : at; }
                 case "AVG": { var at = Arg(0); return at == null ? null : at.T == Ty.Decimal ? new SqlType(Ty.Decimal, -1, 38, Math.Max(6, (int)at.S)) : at.T is Ty.TinyInt or Ty.SmallInt or Ty.Bit ? SqlType.Int : at; }
                 case "MIN": case "MAX": case "ABS": case "ROUND": case "FLOOR": case "CEILING": return Arg(0);
-                case "ISNULL": case "COALESCE": case "IFNULL": case "NULLIF": return Arg(0) ?? Arg(1);
+                case "ISNULL": case "IFNULL": case "NULLIF": return Arg(0);
+                case "COALESCE":
+                {
+                    var all = Enumerable.Range(0, args.Count).Select(Arg).ToList();
+                    if (all.Any(x => x == null)) return null;
+                    return all.FirstOrDefault(x => x.T is Ty.DateTime or Ty.Date) ?? all.FirstOrDefault(x => x.T is Ty.Float or Ty.Real)
+                        ?? (all.Any(x => x.T == Ty.Decimal) ? new SqlType(Ty.Decimal, -1, 38, all.Max(x => x.S)) : null)
+                        ?? all.FirstOrDefault(x => x.T == Ty.BigInt) ?? all.FirstOrDefault(x => x.T == Ty.Int) ?? all[0];
+                }
                 case "IIF": return Arg(1) ?? Arg(2);
                 case "CAST": case "TRY_CAST":
                 {
