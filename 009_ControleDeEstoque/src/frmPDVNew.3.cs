@@ -953,6 +953,8 @@ namespace ControleDeEstoque
                 {
                     picFoto.Image = Properties.Resources.cart_135;
                 }
+                // O código lido entra na venda como um código digitado com Enter.
+                LancarItemDigitado();
             }
             catch (Exception erro)
             {
@@ -1045,5 +1047,213 @@ namespace ControleDeEstoque
             Properties.Settings.Default.strLocalBackupBancoDeDados = "cupom58";
             Properties.Settings.Default.Save();
         }
+
+        #region Itens, quantidade, painéis e pagamento
+
+        /// <summary>
+        /// Acrescenta à venda o produto do txtCodProduto com a quantidade de lblQtdInserir. Com
+        /// ckVerificaEstoque marcado, recusa uma quantidade maior que o estoque ainda livre.
+        /// </summary>
+        private void AdicionarProduto()
+        {
+            if (txtCodProduto.Text.Trim() == "")
+            {
+                return;
+            }
+            ModeloProduto mp = new BLLProduto(new DALConexao(StringConexao.StringDeConexao)).CarregaModeloProduto2(Convert.ToInt32(txtCodProduto.Text));
+            if (mp.ProCod <= 0)
+            {
+                return;
+            }
+            decimal quantidade = Convert.ToDecimal(lblQtdInserir.Text == "" ? "1" : lblQtdInserir.Text);
+            if (ckVerificaEstoque.Checked)
+            {
+                decimal disponivel = VerificaQuantidadeEstoque(mp.ProCod);
+                if (quantidade > disponivel)
+                {
+                    MessageBox.Show("Estoque insuficiente para " + mp.ProNome + ".\nDisponível: " + disponivel.ToString("n2"), "Estoque", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
+            decimal subtotal = quantidade * mp.ProValorVenda;
+            dgvItensVenda.Rows.Add(mp.ProCod.ToString(), mp.ProNome, quantidade.ToString(), mp.ProValorVenda.ToString(), subtotal.ToString("n2"));
+            totalVenda = totalVenda + subtotal;
+            txtTotalVenda.Text = totalVenda.ToString("n2");
+            txtTotalVenda2.Text = totalVenda.ToString();
+            lblProduto.Text = mp.ProNome;
+            btnSalvar.Enabled = true;
+            PRolaGrid();
+        }
+
+        /// <summary>
+        /// Enter no código (ou a leitura do código de barras) lança o item e limpa a digitação.
+        /// </summary>
+        private void txtCodProduto_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Return)
+            {
+                LancarItemDigitado();
+            }
+        }
+
+        private void LancarItemDigitado()
+        {
+            AdicionarProduto();
+            txtCodProduto.Clear();
+            txtDescricao.Clear();
+            lblQtdInserir.Text = "1";
+            lblQuantidade.Text = "1";
+            lblPrecoUnitario.Text = "0,00";
+            lblSubTotal.Text = "0,00";
+        }
+
+        private void btnQuant_Click(object sender, EventArgs e)
+        {
+            QtdPA1_digite();
+            AtualizaSubTotal();
+        }
+
+        private void btnMaisQtd_Click(object sender, EventArgs e)
+        {
+            lblQtdInserir.Text = (Convert.ToInt32(lblQtdInserir.Text) + 1).ToString();
+            lblQuantidade.Text = lblQtdInserir.Text;
+            AtualizaSubTotal();
+        }
+
+        private void btnMenosQtd_Click(object sender, EventArgs e)
+        {
+            if (Convert.ToInt32(lblQtdInserir.Text) > 1)
+            {
+                lblQtdInserir.Text = (Convert.ToInt32(lblQtdInserir.Text) - 1).ToString();
+                lblQuantidade.Text = lblQtdInserir.Text;
+            }
+            AtualizaSubTotal();
+        }
+
+        private void AtualizaSubTotal()
+        {
+            decimal preco;
+            if (decimal.TryParse(lblPrecoUnitario.Text, out preco))
+            {
+                lblSubTotal.Text = (preco * Convert.ToDecimal(lblQtdInserir.Text)).ToString("n2");
+            }
+        }
+
+        private void btnConsultarPreco_Click(object sender, EventArgs e)
+        {
+            frmPesquisarPreco consulta = new frmPesquisarPreco();
+            consulta.ShowDialog();
+            consulta.Dispose();
+            VariaveisPublicas.FechaSemCodigo = "";
+        }
+
+        // Ctrl+D: abre ou fecha o painel com os lançamentos da venda no caixa.
+        private void btnDetalhe_Click(object sender, EventArgs e)
+        {
+            pnDetalhes.Height = pnDetalhes.Height > 0 ? 0 : 160;
+        }
+
+        // Ctrl+A: abre ou fecha o painel com as teclas de atalho.
+        private void btnTeclaAtalho_Click(object sender, EventArgs e)
+        {
+            pnTecAtalho.Height = pnTecAtalho.Height > 0 ? 0 : 90;
+        }
+
+        private void btnInserir_MouseLeave(object sender, EventArgs e)
+        {
+            PintarBotoesDesabilitados(pnBotoes);
+        }
+
+        private void btnLocalizar_MouseLeave(object sender, EventArgs e)
+        {
+            PintarBotoesDesabilitados(pnBotoes);
+        }
+
+        /// <summary>
+        /// Pinta os botões do painel: os desabilitados em cinza, os demais na cor do tema.
+        /// </summary>
+        private void PintarBotoesDesabilitados(Control painel)
+        {
+            foreach (Control c in painel.Controls)
+            {
+                if (c is Button)
+                {
+                    c.BackColor = c.Enabled ? painel.BackColor : Color.DimGray;
+                    c.ForeColor = c.Enabled ? Color.White : Color.Silver;
+                }
+            }
+        }
+
+        private void ConfigurarGrid()
+        {
+            dgvItensVenda.BackgroundColor = corSuave.IsEmpty ? dgvItensVenda.BackgroundColor : corSuave;
+            dgvItensVenda.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            dgvItensVenda.Columns[1].FillWeight = 300;
+            dgvCaixa.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+        }
+
+        private void ConfigurarColunasPDV()
+        {
+            dgvParcelas.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            dgvParcelas.Columns["colValor"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+        }
+
+        // Inicia a lista que divide o pagamento entre as formas de pagamento.
+        private void SalvarFormaPagto()
+        {
+            VariaveisPublicas.ListaPagamentosVenda.Clear();
+        }
+
+        // Deixa a primeira forma de pagamento escolhida e a guarda como a forma da venda.
+        private void CarregaComboForma()
+        {
+            if (cbTipoPagamentos.Items.Count > 0)
+            {
+                cbTipoPagamentos.SelectedIndex = 0;
+                CarregaForma();
+            }
+        }
+
+        // A forma escolhida no combo é a que vai para a venda parcelada e o caixa.
+        private void CarregaForma()
+        {
+            VariaveisPublicas.StrTipoPagto = cbTipoPagamentos.Text;
+            VariaveisPublicas.TipoDePagamento = Convert.ToInt32(cbTipoPagamentos.SelectedValue);
+        }
+
+        /// <summary>
+        /// O desconto das parcelas: guarda desconto, porcentagem e total a pagar e divide o total
+        /// com desconto de novo pelas parcelas, com o resto dos centavos na última.
+        /// </summary>
+        private void txtDesconto_TextChanged(object sender, EventArgs e)
+        {
+            if (_isUpdating)
+            {
+                return;
+            }
+            decimal desconto;
+            if (!decimal.TryParse(txtDesconto.Text, out desconto))
+            {
+                desconto = 0;
+            }
+            VariaveisPublicas.ValorDesconto = desconto;
+            VariaveisPublicas.Porcentagem = totalVenda > 0 ? Math.Round(desconto * 100 / totalVenda, 2) : 0;
+            VariaveisPublicas.TotalAPagar = totalVenda - desconto;
+            txtPorcentagem.Text = VariaveisPublicas.Porcentagem.ToString("n2");
+            lblTotalVenda.Text = VariaveisPublicas.TotalAPagar.ToString("n2");
+
+            int n = dgvParcelas.RowCount;
+            if (n > 0 && VariaveisPublicas.TotalAPagar > 0)
+            {
+                decimal valorParcela = Math.Round(VariaveisPublicas.TotalAPagar / n, 2);
+                decimal diferenca = VariaveisPublicas.TotalAPagar - (valorParcela * n);
+                for (int i = 0; i < n; i++)
+                {
+                    dgvParcelas.Rows[i].Cells[1].Value = ((i == n - 1) ? valorParcela + diferenca : valorParcela).ToString("n2");
+                }
+            }
+        }
+
+        #endregion
     }
 }

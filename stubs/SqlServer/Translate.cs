@@ -232,6 +232,24 @@ sealed class Translator
         t = toks; this.schema = schema; this.varType = varType;
         FindTables();
         if (t.Count > 2 && t[0].Is("WITH")) { CteTypes(); FindTables(); }
+        FindDateCompares();
+    }
+
+    /// <summary>A character column compared with a date (e.g. o.os_datasaida &gt;= @data) is converted to a date
+    /// first, as SQL Server does through its type precedence.</summary>
+    readonly Dictionary<int, int> toDate = new();
+    void FindDateCompares()
+    {
+        for (int i = 0; i + 2 < t.Count; i++)
+        {
+            if (!(t[i].K == TK.Op && t[i].T is "=" or "<" or ">" or "<=" or ">=" or "<>" or "!=" || t[i].Is("BETWEEN"))) continue;
+            var r = t[i + 1];
+            bool date = r.K == TK.Var && varType(r.T) is { IsDate: true } || r.Is("DATEADD") || r.Is("GETDATE");
+            if (!date || i < 1 || !t[i - 1].IsName) continue;
+            int start = i - 1; string qual = null;
+            if (start >= 2 && t[start - 1].IsOp(".")) { qual = t[start - 2].T; start -= 2; }
+            if (ColType(qual, t[i - 1].T) is { IsChar: true }) toDate[start] = i;
+        }
     }
 
     readonly Dictionary<string, Dictionary<string, SqlType>> cte = new(StringComparer.OrdinalIgnoreCase);
@@ -287,6 +305,11 @@ sealed class Translator
         for (int i = a; i < b; i++)
         {
             var x = t[i]; var nx = i + 1 < b ? t[i + 1] : null;
+            if (toDate.TryGetValue(i, out int cEnd))
+            {
+                sb.Append(" tsql_todate(").Append(string.Join(".", t.Skip(i).Take(cEnd - i).Where(y => !y.IsOp(".")).Select(y => "\"" + y.T.Replace("\"", "\"\"") + "\""))).Append(')');
+                i = cEnd - 1; continue;
+            }
             if (x.IsOp("("))
             {
                 int m = Lexer.Match(t, i, b);
