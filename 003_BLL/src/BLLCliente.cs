@@ -24,7 +24,15 @@ namespace BLL
         }
 
         /// <summary>
-        /// Overwrites the client's record by its code (DALCliente.Alterarx).
+        /// Overwrites the client's whole record by its code (the client register).
+        /// </summary>
+        public void Alterar(ModeloCliente modelo)
+        {
+            objDal.Alterar(modelo);
+        }
+
+        /// <summary>
+        /// Changes only the name, mobile and WhatsApp that the OS edits.
         /// </summary>
         public void Alterarx(ModeloCliente modelo)
         {

@@ -28,8 +28,8 @@ namespace BLL
             decimal valorParcela = Math.Round(valorTotal / quantidadeParcelas, 2);
             decimal valorAcumulado = valorParcela * quantidadeParcelas;
             // Rounding each instalment can leave a remainder. For 100.00 in 3, each is 33.33, the
-            // sum is 99.99 and the difference is 0.01. It can be negative, as with 0.05 in 2,
-            // giving 0.03 and a difference of -0.01.
+            // sum is 99.99 and the difference is 0.01. It can be negative, as with 0.05 in 3,
+            // giving 0.02 each and a difference of -0.01.
             decimal diferenca = valorTotal - valorAcumulado;
 
             for (int i = 1; i <= quantidadeParcelas; i++)

@@ -22,5 +22,20 @@ namespace BLL
         {
             return objDal.Localizar(valor);
         }
+
+        public void Incluir(ModeloSubCategoria modelo)
+        {
+            objDal.Incluir(modelo);
+        }
+
+        public void Alterar(ModeloSubCategoria modelo)
+        {
+            objDal.Alterar(modelo);
+        }
+
+        public void Excluir(int codigo)
+        {
+            objDal.Excluir(codigo);
+        }
     }
 }

@@ -35,5 +35,15 @@ namespace BLL
         {
             return objDal.VerificaTipo(valor);
         }
+
+        public void Alterar(ModeloTipoPagamento modelo)
+        {
+            objDal.Alterar(modelo);
+        }
+
+        public void Excluir(int codigo)
+        {
+            objDal.Excluir(codigo);
+        }
     }
 }

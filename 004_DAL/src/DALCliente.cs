@@ -61,8 +61,8 @@ namespace DAL
             }
         }
 
-        // Altera todos os dados do cliente pelo código.
-        public void Alterarx(ModeloCliente modelo)
+        // Altera todos os dados do cliente pelo código (cadastro completo).
+        public void Alterar(ModeloCliente modelo)
         {
             try
             {
@@ -72,6 +72,31 @@ namespace DAL
                     "cli_endereco = @cli_endereco, cli_bairro = @cli_bairro, cli_fone = @cli_fone, cli_cel = @cli_cel, cli_WhatsApp = @cli_WhatsApp, cli_email = @cli_email, cli_endnumero = @cli_endnumero, cli_cidade = @cli_cidade, " +
                     "cli_estado = @cli_estado, cli_dataaniv = @cli_dataaniv, cli_mes = @cli_mes where cli_cod = @cli_cod;";
                 Parametros(cmd, modelo);
+                cmd.Parameters.AddWithValue("@cli_cod", modelo.CliCod);
+                conexao.Conectar();
+                cmd.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+            finally
+            {
+                conexao.DesConectar();
+            }
+        }
+
+        // Altera só o que a OS edita do cliente: nome, celular e WhatsApp.
+        public void Alterarx(ModeloCliente modelo)
+        {
+            try
+            {
+                SqlCommand cmd = new SqlCommand();
+                cmd.Connection = conexao.ObjetoConexao;
+                cmd.CommandText = "update cliente set cli_nome = @cli_nome, cli_cel = @cli_cel, cli_WhatsApp = @cli_WhatsApp where cli_cod = @cli_cod;";
+                cmd.Parameters.AddWithValue("@cli_nome", modelo.CliNome ?? "");
+                cmd.Parameters.AddWithValue("@cli_cel", (object)modelo.CliCel ?? DBNull.Value);
+                cmd.Parameters.AddWithValue("@cli_WhatsApp", (object)modelo.CliWhats ?? DBNull.Value);
                 cmd.Parameters.AddWithValue("@cli_cod", modelo.CliCod);
                 conexao.Conectar();
                 cmd.ExecuteNonQuery();

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using Modelo;
 
 namespace DAL
 {
@@ -14,6 +15,82 @@ namespace DAL
         public DALSubCategoria(DALConexao cx)
         {
             conexao = cx;
+        }
+
+        /// <summary>
+        /// Writes the new identity back into modelo.ScatCod.
+        /// </summary>
+        public void Incluir(ModeloSubCategoria modelo)
+        {
+            try
+            {
+                SqlCommand cmd = new SqlCommand();
+                cmd.Connection = conexao.ObjetoConexao;
+                cmd.CommandText = "insert into subcategoria(scat_nome, cat_cod) values (@scat_nome, @cat_cod); select @@IDENTITY;";
+                cmd.Parameters.AddWithValue("@scat_nome", modelo.ScatNome);
+                cmd.Parameters.AddWithValue("@cat_cod", modelo.CatCod);
+
+                conexao.Conectar();
+                modelo.ScatCod = Convert.ToInt32(cmd.ExecuteScalar());
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+            finally
+            {
+                conexao.DesConectar();
+            }
+        }
+
+        public void Alterar(ModeloSubCategoria modelo)
+        {
+            try
+            {
+                SqlCommand cmd = new SqlCommand
+                {
+                    Connection = conexao.ObjetoConexao,
+                    CommandText = "update subcategoria set scat_nome = @scat_nome, cat_cod = @cat_cod where scat_cod = @scat_cod;"
+                };
+                cmd.Parameters.AddWithValue("@scat_nome", modelo.ScatNome);
+                cmd.Parameters.AddWithValue("@cat_cod", modelo.CatCod);
+                cmd.Parameters.AddWithValue("@scat_cod", modelo.ScatCod);
+
+                conexao.Conectar();
+                cmd.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+            finally
+            {
+                conexao.DesConectar();
+            }
+        }
+
+        public void Excluir(int codigo)
+        {
+            try
+            {
+                SqlCommand cmd = new SqlCommand
+                {
+                    Connection = conexao.ObjetoConexao,
+                    CommandText = "delete from subcategoria where scat_cod = @codigo;"
+                };
+                cmd.Parameters.AddWithValue("@codigo", codigo);
+
+                conexao.Conectar();
+                cmd.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+            finally
+            {
+                conexao.DesConectar();
+            }
         }
 
         /// <summary>

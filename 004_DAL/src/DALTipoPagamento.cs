@@ -42,6 +42,55 @@ namespace DAL
             }
         }
 
+        public void Alterar(ModeloTipoPagamento modelo)
+        {
+            try
+            {
+                SqlCommand cmd = new SqlCommand
+                {
+                    Connection = conexao.ObjetoConexao,
+                    CommandText = "update tipopagamento set tpa_nome = @tpa_nome where tpa_cod = @tpa_cod;"
+                };
+                cmd.Parameters.AddWithValue("@tpa_nome", modelo.TpaNome);
+                cmd.Parameters.AddWithValue("@tpa_cod", modelo.TpaCod);
+
+                conexao.Conectar();
+                cmd.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+            finally
+            {
+                conexao.DesConectar();
+            }
+        }
+
+        public void Excluir(int codigo)
+        {
+            try
+            {
+                SqlCommand cmd = new SqlCommand
+                {
+                    Connection = conexao.ObjetoConexao,
+                    CommandText = "delete from tipopagamento where tpa_cod = @codigo;"
+                };
+                cmd.Parameters.AddWithValue("@codigo", codigo);
+
+                conexao.Conectar();
+                cmd.ExecuteNonQuery();
+            }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
+            finally
+            {
+                conexao.DesConectar();
+            }
+        }
+
         /// <summary>
         /// Contains search on tpa_nome; an empty value returns every type. Column 0 is the code,
         /// column 1 the name.

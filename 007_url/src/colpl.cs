@@ -6,13 +6,27 @@ namespace url
     /// </summary>
     public class colpl
     {
-        static string internetcon = "https://www.google.com.br/";
+        /// <summary>
+        /// The setting EnderecoAtualizacao (appSettings of the program's .config), when present,
+        /// replaces the server of the addresses below and keeps their paths; without it the fixed
+        /// addresses stay. It must come first: the fields below are initialized in this order.
+        /// </summary>
+        static string enderecoAtualizacao = System.Configuration.ConfigurationManager.AppSettings["EnderecoAtualizacao"];
+        static string Endereco(string padrao)
+        {
+            if (string.IsNullOrEmpty(enderecoAtualizacao))
+                return padrao;
+            string caminho = new System.Uri(padrao).AbsolutePath;
+            return enderecoAtualizacao.TrimEnd('/') + caminho;
+        }
+
+        static string internetcon = Endereco("https://www.google.com.br/");
         public static string InternetCon
         {
             get { return internetcon; }
             set { internetcon = value; }
         }
-        static string urlDown = "https://updates.example/downloads/Atualizador_OSSystem_Pro.msi";
+        static string urlDown = Endereco("https://updates.example/downloads/Atualizador_OSSystem_Pro.msi");
         public static string UrlDown
         {
             get { return urlDown; }
@@ -36,7 +50,7 @@ namespace url
             set { nomeMsi = value; }
         }
 
-        static string versNsite = @"https://updates.example/downloads/version.txt";
+        static string versNsite = Endereco(@"https://updates.example/downloads/version.txt");
         public static string VersNsite
         {
             get { return versNsite; }

@@ -18,6 +18,12 @@ namespace ControleDeEstoque
             InitializeComponent();
         }
 
+        // Comprovante A4 da venda à vista do PDV: a venda vai por VariaveisPublicas.ImprimeCupom.
+        public ComprovanteVendaA4_ComTermo(int venCod) : this()
+        {
+            VariaveisPublicas.ImprimeCupom = venCod;
+        }
+
         /// <summary>
         /// This text is sent as the report's "Garantia" parameter. Every CarregaTermo call reloads
         /// it.

@@ -265,7 +265,8 @@ namespace ControleDeEstoque
 
         private void btnEntrada01via_Click(object sender, EventArgs e)
         {
-            ImprimirModelo(() => new frmImprimeOSServico(), () => new frmPesquisaEntradaComTermo80(), () => new frmPesquisaEntradaComTermo58(), null);
+            // A4: frmEntradaRetrato, a entrada com termo de garantia (Garantia) e laudo.
+            ImprimirModelo(() => new frmEntradaRetrato(), () => new frmPesquisaEntradaComTermo80(), () => new frmPesquisaEntradaComTermo58(), null);
         }
 
         private void chBManter_CheckedChanged(object sender, EventArgs e)

@@ -454,7 +454,7 @@ namespace ControleDeEstoque
                 // Abre o formulário de comprovante de acordo com o formato padrão das configurações
                 if (Properties.Settings.Default.strLocalBackupBancoDeDados == "a4")
                 {
-                    ControleDeEstoque.ParcelamentoVenda.frmComprovanteVenda_a4 comprovanteVenda = new ParcelamentoVenda.frmComprovanteVenda_a4(CodigoVenda);
+                    ControleDeEstoque.ComprovanteVendaA4_ComTermo comprovanteVenda = new ControleDeEstoque.ComprovanteVendaA4_ComTermo(CodigoVenda);
                     comprovanteVenda.ShowDialog();
                     comprovanteVenda.Dispose();
                 }

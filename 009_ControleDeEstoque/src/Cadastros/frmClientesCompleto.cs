@@ -96,7 +96,7 @@ namespace ControleDeEstoque
             m.ClidataAniv = txtDataAniv.Text;
             // O mês do aniversário (dd/MM/aaaa) serve aos relatórios de aniversariantes.
             m.CliMes = txtDataAniv.Text.Length >= 5 ? txtDataAniv.Text.Substring(3, 2) : "";
-            if (codigo == 0) Bll().Incluir(m); else Bll().Alterarx(m);
+            if (codigo == 0) Bll().Incluir(m); else Bll().Alterar(m);
             return m.CliCod;
         }
     }

@@ -722,7 +722,7 @@ namespace FormularioPersonalizado
                 return;
             }
 
-            // Mdd is set to "1" before frmAjIni opens. It is not reset afterwards, unlike the link
+            // Mdd is set to "1" before the help window opens. It is not reset afterwards, unlike the link
             // and title.
             Ferramentas.VariaveisPublicas2.Mdd = "1";
             Ferramentas.VariaveisPublicas.LinkLlter = "";
@@ -730,7 +730,7 @@ namespace FormularioPersonalizado
             Ferramentas.VariaveisPublicas.LinkTitulo = "Vídeos de Ajuda";
             Ferramentas.VariaveisPublicas.LinkLlter = "https://youtube.com/playlist?list=PLACEHOLDER_PLAYLIST_ID";
 
-            frmAjIni LinkLab = new frmAjIni();
+            frmLinkAjuda LinkLab = new frmLinkAjuda();
             LinkLab.ShowDialog();
             LinkLab.Dispose();
 
