@@ -496,9 +496,13 @@ VALUES (NULL, N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N'', N
 GO
 
 -- Cash movement types: 1 OS income, 2 OS reversal, 3 sale income, 4 sale reversal, 5 withdrawal,
--- 6 supply.
+-- 6 supply; the cash screen opens a movement's detail by these names.
 INSERT INTO tipoES (Descricao) VALUES
-    (N'Entrada OS'), (N'Estorno OS'), (N'Entrada Venda'), (N'Estorno Venda'), (N'Sangria'), (N'Suprimento');
+    (N'Faturamento de OS'), (N'Estorno de OS'), (N'Faturamento de Venda'), (N'Cancelamento de Venda'), (N'Sangria de Caixa'), (N'Suprimento de Caixa');
+GO
+
+-- The account a withdrawal goes to (Sangria.Id_conta); no screen registers accounts.
+INSERT INTO Contas (Nome_conta, Descrição_conta) VALUES (N'Caixa', N'');
 GO
 
 -- OS statuses, in the order of the status list (index = code - 1): 9 Faturado, 10 Reaberto,

@@ -75,8 +75,20 @@ namespace ControleDeEstoque {
             tabControl1.SelectedIndex = 0;
         }
 
+        /// <summary>
+        /// Formata o valor em moeda enquanto o usuário digita (a mesma regra de frmOS.Moeda): só os
+        /// dígitos contam, e os dois últimos são os centavos.
+        /// </summary>
         private static void Moeda(ref TextBox txt) {
-            frmOS.Moeda(ref txt);
+            try {
+                string n = txt.Text.Replace(",", "").Replace(".", "").PadLeft(3, '0');
+                if ((n.Length > 3) && (n.Substring(0, 1) == "0")) {
+                    n = n.Substring(1, n.Length - 1);
+                }
+                txt.Text = string.Format("{0:N}", Convert.ToDouble(n) / 100);
+                txt.SelectionStart = txt.Text.Length;
+            } catch {
+            }
         }
 
         [DllImport("user32.DLL", EntryPoint = "ReleaseCapture")]

@@ -1,0 +1,183 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ControleDeEstoque.Properties;
+using ControleDeEstoque.Tests.Support;
+using DAL;
+using Ferramentas;
+using Ferramentas.SessaoUsuario;
+using Modelo;
+using Xunit;
+
+namespace ControleDeEstoque.Tests.Vendas
+{
+    /// <summary>
+    /// The point of sale driven through its own handlers; the modal dialogs it opens are answered
+    /// by a timer (payment confirmed, supervisor password typed, message boxes answered).
+    /// </summary>
+    public class PdvTests : BancoDeDadosTeste
+    {
+        public PdvTests(SqlServerFixture bd) : base(bd)
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR", false);
+            Session.Instance.UsuID = 1;
+            VariaveisPublicas.CodigoUsuario = 1;
+            Settings.Default.aviso = "aceitou";
+            Settings.Default.strLocalBackupBancoDeDados = "a4";
+            if (Convert.ToInt32(Escalar("select count(*) from tipopagamento")) == 0)
+                Escalar("insert into tipopagamento (tpa_nome) values ('Dinheiro')");
+        }
+
+        private static object Membro(object tela, string nome)
+        {
+            for (Type t = tela.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo campo = t.GetField(nome, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (campo != null) return campo.GetValue(tela);
+            }
+            throw new MissingMemberException(tela.GetType().Name, nome);
+        }
+
+        private static void Chamar(object tela, string metodo, params object[] args)
+        {
+            MethodInfo m = null;
+            for (Type t = tela.GetType(); m == null && t != null; t = t.BaseType)
+                m = t.GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+            m.Invoke(tela, args.Length == 0 ? new object[] { tela, EventArgs.Empty } : args);
+        }
+
+        private static string Texto(object tela, string campo) { return ((Control)Membro(tela, campo)).Text; }
+
+        /// <summary>Runs the action while a timer answers the dialogs it opens.</summary>
+        private static void Responder(Action acao, bool sim = false, string senha = null)
+        {
+            var relogio = new Timer { Interval = 200 };
+            relogio.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Concat(new[] { Form.ActiveForm }).Distinct().ToList())
+                {
+                    if (f == null) continue;
+                    if (f.GetType().Name.Contains("MessageBox"))
+                    {
+                        Button b = sim ? Todos(f).OfType<Button>().FirstOrDefault(x => x.DialogResult == DialogResult.Yes) : null;
+                        if (b != null) b.PerformClick(); else f.Close();
+                    }
+                    else if (f is frmFormaPagamentoVenda) Chamar(f, "btnConfirmar_Click");
+                    else if (f is frmDigitarSenhaMaster) { ((Control)Membro(f, "txtSenha")).Text = senha; Chamar(f, "btnOk_Click"); }
+                }
+            };
+            relogio.Start();
+            try { acao(); } finally { relogio.Stop(); relogio.Dispose(); }
+        }
+
+        private static Control[] Todos(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Todos(x))).ToArray(); }
+
+        private ModeloProduto NovoProduto(decimal qtde, decimal preco)
+        {
+            var p = new ModeloProduto
+            {
+                ProNome = Unico("Mouse"), ProDescricao = Guid.NewGuid().ToString("N").Substring(0, 13),
+                ProQtde = qtde, ProValorPago = 1m, ProValorVenda = preco,
+            };
+            new DALProduto(Cx()).Incluir(p);
+            return p;
+        }
+
+        private frmPDVNew AbrirVenda()
+        {
+            var pdv = new frmPDVNew(null);
+            pdv.CreateControl();
+            Chamar(pdv, "frmMovimentacaoVenda_Load");
+            Chamar(pdv, "btnInserir_Click");
+            return pdv;
+        }
+
+        private static void Lancar(frmPDVNew pdv, int proCod, int qtd)
+        {
+            ((Control)Membro(pdv, "lblQtdInserir")).Text = qtd.ToString();
+            ((Control)Membro(pdv, "txtCodProduto")).Text = proCod.ToString();
+            Chamar(pdv, "txtCodProduto_KeyDown", pdv, new KeyEventArgs(Keys.Return));
+        }
+
+        private int VendaAVista(params Tuple<ModeloProduto, int>[] itens)
+        {
+            var pdv = AbrirVenda();
+            foreach (var i in itens) Lancar(pdv, i.Item1.ProCod, i.Item2);
+            int antes = Convert.ToInt32(Escalar("select isnull(max(ven_cod), 0) from venda"));
+            Responder(() => Chamar(pdv, "btnSalvar_Click"));
+            pdv.Dispose();
+            return Convert.ToInt32(Escalar("select max(ven_cod) from venda where ven_cod > @p0", antes));
+        }
+
+        [Fact]
+        public void VendaAVista_DoisProdutos_GravaItensECaixa()
+        {
+            ModeloProduto a = NovoProduto(10, 9.90m), b = NovoProduto(5, 25m);
+
+            int ven = VendaAVista(Tuple.Create(a, 2), Tuple.Create(b, 1));
+
+            Assert.Equal(44.80m, Convert.ToDecimal(Escalar("select ven_total from venda where ven_cod = @p0", ven)));
+            Assert.Equal("Faturado", Escalar("select ven_status from venda where ven_cod = @p0", ven));
+            Assert.Equal(2, Convert.ToInt32(Escalar("select count(*) from itensvenda where ven_cod = @p0", ven)));
+            Assert.Equal(44.80m, Convert.ToDecimal(Escalar("select sum(ValorEntrada) from caixa where ven_cod = @p0", ven)));
+            Assert.NotNull(Escalar("select pve_datapagto from parcelasvenda where ven_cod = @p0", ven));
+        }
+
+        [Fact]
+        public void Item_PeloCodigoDeBarras_EntraNaVenda()
+        {
+            ModeloProduto a = NovoProduto(10, 7.50m);
+            var pdv = AbrirVenda();
+            ((RadioButton)Membro(pdv, "rdCBHab")).Checked = true;
+            ((Control)Membro(pdv, "txtDescricao")).Text = a.ProDescricao;
+
+            Chamar(pdv, "btnTemp_Click");
+
+            var grade = (DataGridView)Membro(pdv, "dgvItensVenda");
+            Assert.Equal(1, grade.Rows.Count);
+            Assert.Equal(a.ProCod.ToString(), grade.Rows[0].Cells[0].Value);
+            Assert.Equal("7,50", Texto(pdv, "txtTotalVenda"));
+            pdv.Dispose();
+        }
+
+        [Fact]
+        public void Estoque_RecusaQuantidadeMaiorQueADisponivel()
+        {
+            ModeloProduto a = NovoProduto(3, 5m);
+            var pdv = AbrirVenda();
+
+            Lancar(pdv, a.ProCod, 2);
+            Responder(() => Lancar(pdv, a.ProCod, 2));
+
+            var grade = (DataGridView)Membro(pdv, "dgvItensVenda");
+            Assert.Equal(1, grade.Rows.Count);
+            Assert.Equal("10,00", Texto(pdv, "txtTotalVenda"));
+            pdv.Dispose();
+        }
+
+        [Fact]
+        public void Cancelamento_OperadorPrecisaDaSenhaDoAdministrador()
+        {
+            ModeloProduto a = NovoProduto(10, 12m);
+            int ven = VendaAVista(Tuple.Create(a, 1));
+            VariaveisPublicas.PerfilUsuario = "Operador";
+            try
+            {
+                foreach (string senha in new[] { "errada", "admin" })
+                {
+                    var pdv = AbrirVenda();
+                    ((Control)Membro(pdv, "txtCodigo")).Text = ven.ToString();
+                    ((Control)Membro(pdv, "lblParcelas")).Text = "1";
+                    ((Control)Membro(pdv, "lblEntradaVendaNoCaixa")).Text = "12";
+                    Responder(() => Chamar(pdv, "btnExcluir_Click"), sim: true, senha: senha);
+                    pdv.Dispose();
+                    string status = (string)Escalar("select ven_status from venda where ven_cod = @p0", ven);
+                    Assert.Equal(senha == "admin" ? "Cancelado" : "Faturado", status);
+                }
+                Assert.Equal(12m, Convert.ToDecimal(Escalar("select sum(ValorSaida) from caixa where ven_cod = @p0", ven)));
+            }
+            finally { VariaveisPublicas.PerfilUsuario = ""; }
+        }
+    }
+}
