@@ -96,8 +96,8 @@ CREATE TABLE fornecedor2 (
     for_cod       INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     for_nome      NVARCHAR(MAX) NULL,
     for_cnpj      NVARCHAR(100) NULL,
-    for_ie        NVARCHAR(100) NULL,
-    for_rsocial   NVARCHAR(150) NULL,
+    for_ie        NVARCHAR(MAX) NULL,
+    for_rsocial   NVARCHAR(MAX) NULL,
     for_cep       NVARCHAR(100) NULL,
     for_endereco  NVARCHAR(150) NULL,
     for_bairro    NVARCHAR(100) NULL,
@@ -432,8 +432,8 @@ BEGIN
     BEGIN
         CREATE TABLE fornecedor2 (
             for_cod INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
-            for_nome NVARCHAR(MAX) NULL, for_cnpj NVARCHAR(100) NULL, for_ie NVARCHAR(100) NULL,
-            for_rsocial NVARCHAR(150) NULL, for_cep NVARCHAR(100) NULL, for_endereco NVARCHAR(150) NULL,
+            for_nome NVARCHAR(MAX) NULL, for_cnpj NVARCHAR(100) NULL, for_ie NVARCHAR(MAX) NULL,
+            for_rsocial NVARCHAR(MAX) NULL, for_cep NVARCHAR(100) NULL, for_endereco NVARCHAR(150) NULL,
             for_bairro NVARCHAR(100) NULL, for_fone NVARCHAR(100) NULL, for_cel NVARCHAR(100) NULL,
             for_email NVARCHAR(150) NULL, for_endnumero NVARCHAR(100) NULL, for_cidade NVARCHAR(100) NULL,
             for_estado NVARCHAR(100) NULL

@@ -24,7 +24,7 @@ namespace ControleDeEstoque
             // txtTexto
             // 
             this.txtTexto.Location = new System.Drawing.Point(12, 12);
-            this.txtTexto.MaxLength = 150;
+            this.txtTexto.MaxLength = 4000;
             this.txtTexto.Multiline = true;
             this.txtTexto.Name = "txtTexto";
             this.txtTexto.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;

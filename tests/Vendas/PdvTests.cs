@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using ControleDeEstoque.Properties;
 using ControleDeEstoque.Tests.Support;
 using DAL;
 using Ferramentas;
@@ -23,8 +22,10 @@ namespace ControleDeEstoque.Tests.Vendas
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("pt-BR", false);
             Session.Instance.UsuID = 1;
             VariaveisPublicas.CodigoUsuario = 1;
-            Settings.Default.aviso = "aceitou";
-            Settings.Default.strLocalBackupBancoDeDados = "a4";
+            var ajustes = (System.Configuration.ApplicationSettingsBase)typeof(frmPDVNew).Assembly
+                .GetType("ControleDeEstoque.Properties.Settings").GetProperty("Default").GetValue(null);
+            ajustes["aviso"] = "aceitou";
+            ajustes["strLocalBackupBancoDeDados"] = "a4";
             if (Convert.ToInt32(Escalar("select count(*) from tipopagamento")) == 0)
                 Escalar("insert into tipopagamento (tpa_nome) values ('Dinheiro')");
         }
