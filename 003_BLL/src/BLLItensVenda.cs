@@ -12,15 +12,23 @@ namespace BLL
     public class BLLItensVenda
     {
         private readonly DALItensVenda objDal;
+        private readonly DALProduto objDalProduto;
 
         public BLLItensVenda(DALConexao conexao)
         {
             objDal = new DALItensVenda(conexao);
+            objDalProduto = new DALProduto(conexao);
         }
 
+        /// <summary>
+        /// Records the item and takes its quantity out of stock (DALVenda.CancelarVenda puts it back).
+        /// </summary>
         public void Incluir(ModeloItensVenda modelo)
         {
             objDal.Incluir(modelo);
+            ModeloProduto produto = objDalProduto.CarregaModeloProduto2(modelo.ProCod);
+            produto.ProQtde = produto.ProQtde - modelo.ItvQtd;
+            objDalProduto.UpdateEstoque01(produto);
         }
 
         public DataTable Localizar(int vencod)

@@ -1195,7 +1195,7 @@ namespace ControleDeEstoque
         private void ConfigurarColunasPDV()
         {
             dgvParcelas.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
-            dgvParcelas.Columns["colValor"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+            dgvParcelas.Columns[1].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
         }
 
         // Inicia a lista que divide o pagamento entre as formas de pagamento.

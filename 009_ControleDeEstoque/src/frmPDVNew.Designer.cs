@@ -229,17 +229,17 @@ namespace ControleDeEstoque
             // colParcela
             // 
             this.colParcela.HeaderText = "Parcela";
-            this.colParcela.Name = "colParcela";
+            this.colParcela.Name = "Parcela";
             // 
             // colValor
             // 
             this.colValor.HeaderText = "Valor";
-            this.colValor.Name = "colValor";
+            this.colValor.Name = "Valor";
             // 
             // colVencimento
             // 
             this.colVencimento.HeaderText = "Vencimento";
-            this.colVencimento.Name = "colVencimento";
+            this.colVencimento.Name = "Vencimento";
             // 
             // pnContComponetes
             // 

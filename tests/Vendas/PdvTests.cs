@@ -28,6 +28,8 @@ namespace ControleDeEstoque.Tests.Vendas
             ajustes["strLocalBackupBancoDeDados"] = "a4";
             if (Convert.ToInt32(Escalar("select count(*) from tipopagamento")) == 0)
                 Escalar("insert into tipopagamento (tpa_nome) values ('Dinheiro')");
+            if (Convert.ToInt32(Escalar("select count(*) from cliente")) == 0)
+                NovoCliente("Consumidor");
         }
 
         private static object Membro(object tela, string nome)
@@ -61,8 +63,7 @@ namespace ControleDeEstoque.Tests.Vendas
                     if (f == null) continue;
                     if (f.GetType().Name.Contains("MessageBox"))
                     {
-                        Button b = sim ? Todos(f).OfType<Button>().FirstOrDefault(x => x.DialogResult == DialogResult.Yes) : null;
-                        if (b != null) b.PerformClick(); else f.Close();
+                                                if (sim) f.DialogResult = DialogResult.Yes; else f.Close();
                     }
                     else if (f is frmFormaPagamentoVenda) Chamar(f, "btnConfirmar_Click");
                     else if (f is frmDigitarSenhaMaster) { ((Control)Membro(f, "txtSenha")).Text = senha; Chamar(f, "btnOk_Click"); }
@@ -71,8 +72,6 @@ namespace ControleDeEstoque.Tests.Vendas
             relogio.Start();
             try { acao(); } finally { relogio.Stop(); relogio.Dispose(); }
         }
-
-        private static Control[] Todos(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Todos(x))).ToArray(); }
 
         private ModeloProduto NovoProduto(decimal qtde, decimal preco)
         {
