@@ -122,6 +122,8 @@ namespace ControleDeEstoque.Tests.Vendas
             Assert.Equal(2, Convert.ToInt32(Escalar("select count(*) from itensvenda where ven_cod = @p0", ven)));
             Assert.Equal(44.80m, Convert.ToDecimal(Escalar("select sum(ValorEntrada) from caixa where ven_cod = @p0", ven)));
             Assert.NotNull(Escalar("select pve_datapagto from parcelasvenda where ven_cod = @p0", ven));
+            Assert.Equal(8m, Convert.ToDecimal(Escalar("select pro_qtde from produto where pro_cod = @p0", a.ProCod)));
+            Assert.Equal(4m, Convert.ToDecimal(Escalar("select pro_qtde from produto where pro_cod = @p0", b.ProCod)));
         }
 
         [Fact]
