@@ -585,5 +585,12 @@ INSERT INTO tblPermissoesUser (usu_id, per_nomefrm, per_descricao, per_bloqueado
     (1, N'relatórioDeVendasDeProdutosTelaDeVendasToolStripMenuItem', N'', 0, 1, 1, 1, 1),
     (1, N'relatórioOrdemDeServiçoToolStripMenuItem', N'', 0, 1, 1, 1, 1),
     (1, N'relatórioVendaToolStripMenuItem', N'', 0, 1, 1, 1, 1),
-    (1, N'tutorialRedeSenhaDeAcessoToolStripMenuItem', N'', 0, 1, 1, 1, 1);
+    (1, N'tutorialRedeSenhaDeAcessoToolStripMenuItem', N'', 0, 1, 1, 1, 1),
+    (1, N'buscarOrdensDeServiçoExcelToolStripMenuItem', N'', 0, 1, 1, 1, 1),
+    (1, N'clonarOrdemDeServiçoToolStripMenuItem', N'', 0, 1, 1, 1, 1),
+    (1, N'etiquetasDeCódigoDeBarrasToolStripMenuItem', N'', 0, 1, 1, 1, 1),
+    (1, N'importarCadastrosToolStripMenuItem', N'', 0, 1, 1, 1, 1),
+    (1, N'novaOrdemDeServiçoToolStripMenuItem', N'', 0, 1, 1, 1, 1),
+    (1, N'ordensDeServiçoAguardandoRetiradaToolStripMenuItem', N'', 0, 1, 1, 1, 1),
+    (1, N'ordensDeServiçoPendentesToolStripMenuItem', N'', 0, 1, 1, 1, 1);
 GO
