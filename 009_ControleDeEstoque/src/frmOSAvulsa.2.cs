@@ -588,9 +588,9 @@ namespace ControleDeEstoque
         {
             var tp = new BLLTipoPagamento(new DALConexao(StringConexao.StringDeConexao));
 
-            cbTipoPagamentos.DataSource = tp.Localizar("");
             cbTipoPagamentos.DisplayMember = "tpa_nome";
             cbTipoPagamentos.ValueMember = "tpa_cod";
+            cbTipoPagamentos.DataSource = tp.Localizar("");
             // Requires at least one payment type, because with none SelectedIndex 0 throws.
             cbTipoPagamentos.SelectedIndex = 0;
         }

@@ -32,7 +32,7 @@ namespace ControleDeEstoque.Tests.Vendas
                 NovoCliente("Consumidor");
         }
 
-        private static object Membro(object tela, string nome)
+        internal static object Membro(object tela, string nome)
         {
             for (Type t = tela.GetType(); t != null; t = t.BaseType)
             {
@@ -42,7 +42,7 @@ namespace ControleDeEstoque.Tests.Vendas
             throw new MissingMemberException(tela.GetType().Name, nome);
         }
 
-        private static void Chamar(object tela, string metodo, params object[] args)
+        internal static void Chamar(object tela, string metodo, params object[] args)
         {
             MethodInfo m = null;
             for (Type t = tela.GetType(); m == null && t != null; t = t.BaseType)
@@ -53,7 +53,7 @@ namespace ControleDeEstoque.Tests.Vendas
         private static string Texto(object tela, string campo) { return ((Control)Membro(tela, campo)).Text; }
 
         /// <summary>Runs the action while a timer answers the dialogs it opens.</summary>
-        private static void Responder(Action acao, bool sim = false, string senha = null)
+        internal static void Responder(Action acao, bool sim = false, string senha = null, Action<Form> outra = null)
         {
             var relogio = new Timer { Interval = 200 };
             relogio.Tick += (s, e) =>
@@ -67,6 +67,7 @@ namespace ControleDeEstoque.Tests.Vendas
                     }
                     else if (f is frmFormaPagamentoVenda) Chamar(f, "btnConfirmar_Click");
                     else if (f is frmDigitarSenhaMaster) { ((Control)Membro(f, "txtSenha")).Text = senha; Chamar(f, "btnOk_Click"); }
+                    else if (outra != null && f.Visible && !f.IsDisposed) outra(f);
                 }
             };
             relogio.Start();
@@ -180,6 +181,58 @@ namespace ControleDeEstoque.Tests.Vendas
                 Assert.Equal(12m, Convert.ToDecimal(Escalar("select sum(ValorSaida) from caixa where ven_cod = @p0", ven)));
             }
             finally { VariaveisPublicas.PerfilUsuario = ""; }
+        }
+
+        [Fact]
+        public void VendaParcelada_TresVezesComAPrimeiraHoje_GravaAsParcelas()
+        {
+            ModeloProduto a = NovoProduto(10, 100m);
+            var pdv = AbrirVenda();
+            Lancar(pdv, a.ProCod, 1);
+            Responder(() => ((RadioButton)Membro(pdv, "rbVendaParcelada")).Checked = true, sim: true);
+            ((ComboBox)Membro(pdv, "cbNParcelas")).Text = "03";
+            Chamar(pdv, "btnSalvar_Click");
+            int antes = Convert.ToInt32(Escalar("select isnull(max(ven_cod), 0) from venda"));
+
+            Responder(() => Chamar(pdv, "btnSalvarParcelas_Click"));
+            pdv.Dispose();
+
+            int ven = Convert.ToInt32(Escalar("select max(ven_cod) from venda where ven_cod > @p0", antes));
+            Assert.Equal("Parcelado", Escalar("select ven_status from venda where ven_cod = @p0", ven));
+            Assert.Equal(3, Convert.ToInt32(Escalar("select ven_nparcelas from venda where ven_cod = @p0", ven)));
+            for (int i = 1; i <= 3; i++)
+            {
+                Assert.Equal(i == 3 ? 33.34m : 33.33m, Convert.ToDecimal(Escalar("select pve_valor from parcelasvenda where ven_cod = @p0 and pve_cod = @p1", ven, i)));
+                Assert.Equal(DateTime.Today.AddMonths(i - 1), Convert.ToDateTime(Escalar("select pve_datavecto from parcelasvenda where ven_cod = @p0 and pve_cod = @p1", ven, i)).Date);
+            }
+            // The first instalment is only due today: it stays open and nothing enters the cash register.
+            Assert.Equal(0, Convert.ToInt32(Escalar("select count(*) from parcelasvenda where ven_cod = @p0 and pve_datapagto is not null", ven)));
+            Assert.Equal(0, Convert.ToInt32(Escalar("select count(*) from caixa where ven_cod = @p0", ven)));
+            Assert.Equal(9m, Convert.ToDecimal(Escalar("select pro_qtde from produto where pro_cod = @p0", a.ProCod)));
+        }
+
+        [Fact]
+        public void LocalizarVenda_F3_CarregaCabecalhoEItens()
+        {
+            ModeloProduto a = NovoProduto(10, 15m);
+            int ven = VendaAVista(Tuple.Create(a, 2));
+            var pdv = new frmPDVNew(null);
+            pdv.CreateControl();
+            Chamar(pdv, "frmMovimentacaoVenda_Load");
+
+            Responder(() => Chamar(pdv, "btnLocalizar_Click"), outra: f =>
+            {
+                if (f is frmMovimentacaoPesquisarVenda p) Searches.PesquisasTests.Escolher(p, ven.ToString(), ven);
+            });
+
+            Assert.Equal(ven.ToString(), Texto(pdv, "txtCodigo"));
+            Assert.Equal("Faturado", Texto(pdv, "lblStatus"));
+            Assert.Equal("30,00", Texto(pdv, "txtTotalVenda"));
+            var grade = (DataGridView)Membro(pdv, "dgvItensVenda");
+            Assert.Equal(1, grade.Rows.Count);
+            Assert.Equal(a.ProCod.ToString(), grade.Rows[0].Cells[0].Value);
+            Assert.Equal(2m, Convert.ToDecimal(grade.Rows[0].Cells[2].Value));
+            pdv.Dispose();
         }
     }
 }

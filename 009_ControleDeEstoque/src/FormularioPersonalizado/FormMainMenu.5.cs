@@ -37,6 +37,8 @@ namespace FormularioPersonalizado
 
         private void FormMainMenu_Load(object sender, EventArgs e)
         {
+            // As telas de impressão abrem com a altura da tela principal.
+            VariaveisPublicas2.AlturaFormPrincipal = this.Height;
             tblEmpresaTableAdapter.Fill(dS_ControleDeEstoque.tblEmpresa);
             codigo = Session.Instance.UsuID;
             tblFundoTelaTableAdapter.FillByBuscaBackGround(dS_ControleDeEstoque.tblFundoTela, codigo);
