@@ -505,6 +505,11 @@ GO
 INSERT INTO Contas (Nome_conta, Descrição_conta) VALUES (N'Caixa', N'');
 GO
 
+-- A payment type: the OS avulsa and sale screens select the first one on opening; "Dinheiro" is the
+-- kind the cash screens start with.
+INSERT INTO tipopagamento (tpa_nome) VALUES (N'Dinheiro');
+GO
+
 -- OS statuses, in the order of the status list (index = code - 1): 9 Faturado, 10 Reaberto,
 -- 11 Cancelado, 12 Estorno.
 INSERT INTO tblStatusOS (status_Nome) VALUES

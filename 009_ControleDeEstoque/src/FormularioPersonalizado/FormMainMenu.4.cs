@@ -95,6 +95,7 @@ namespace FormularioPersonalizado
             lblTitle.Text = "Tela de Vendas";
             frm.ShowDialog();
             frm.Dispose();
+            lblTitle.Text = "OS System | Tela Inicial";
             RestauraCores();
             // corInicial runs only after a successful visit, following RestauraCores.
             corInicial();
