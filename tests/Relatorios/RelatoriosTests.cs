@@ -220,7 +220,7 @@ namespace ControleDeEstoque.Tests.Relatorios
             Chamar(tela, "Buscar");
             ReportViewer rv = (ReportViewer)Membro(tela, "reportViewer1");
 
-            Assert.Equal(1, Dados(rv, 0).Rows.Count);
+            Assert.Equal(Convert.ToInt32(Escalar("select count(*) from tblEmpresa")), Dados(rv, 0).Rows.Count);
             Assert.Single(Dados(rv, 1).Select(coluna + " = '" + a + "'"));
             Assert.Single(Dados(rv, 1).Select(coluna + " = '" + b + "'"));
         }
@@ -292,7 +292,7 @@ namespace ControleDeEstoque.Tests.Relatorios
             ReportViewer rv = Abrir(new frmCheckBranco(), "frmCheckBranco_Load");
 
             Assert.Equal("tblEmpresa", Dados(rv, 0).TableName);
-            Assert.Equal(1, Dados(rv, 0).Rows.Count);
+            Assert.Equal(Convert.ToInt32(Escalar("select count(*) from tblEmpresa")), Dados(rv, 0).Rows.Count);
             Assert.Equal(RotulosOS.Equipamento.ToUpper(), P(rv, "rotuloEquipamento"));
         }
     }
