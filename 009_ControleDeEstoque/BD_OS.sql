@@ -599,3 +599,16 @@ INSERT INTO tblPermissoesUser (usu_id, per_nomefrm, per_descricao, per_bloqueado
     (1, N'ordensDeServiçoAguardandoRetiradaToolStripMenuItem', N'', 0, 1, 1, 1, 1),
     (1, N'ordensDeServiçoPendentesToolStripMenuItem', N'', 0, 1, 1, 1, 1);
 GO
+
+-- Row 1 of equipment, brand and model: frmOS saves an OS whose equipment, brand or model is blank
+-- with code 1, and the OS searches (quick search, clone) inner-join these tables.
+INSERT INTO tblEquipamento (equi_nome) VALUES (N'');
+INSERT INTO tblMarcaEquipamento (mar_nome) VALUES (N'');
+INSERT INTO tblModeloEquipamento (mod_nome) VALUES (N'');
+GO
+
+-- Technician 1 means "none chosen": frmOS falls back to it and refuses to bill an OS with it. The
+-- technician and attendant lists show technicians that have a function (categoria).
+INSERT INTO categoria (cat_nome) VALUES (N'Técnico');
+INSERT INTO tblTecnico (tec_Nome, cat_cod) VALUES (N'Selecione', 1);
+GO

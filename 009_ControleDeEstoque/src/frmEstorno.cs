@@ -7,8 +7,8 @@ using Modelo;
 namespace ControleDeEstoque
 {
     /// <summary>
-    /// Estorno de uma OS faturada: lança no caixa a saída do valor recebido (valor da OS menos o
-    /// desconto) como tipo 2 (estorno de OS). Entra com ValorDesconto, ValorTotalOs,
+    /// Estorno de uma OS faturada: lança no caixa a saída do valor recebido (DecValorEntradacx, o
+    /// total da OS já sem o desconto) como tipo 2 (estorno de OS). Entra com ValorDesconto, ValorTotalOs,
     /// IntOsCodigocx e DecValorEntradacx; no estorno devolve Status = "Estorno", e
     /// StrSituacaocx = "Cancelar" quando a tela fecha sem estornar.
     /// </summary>
@@ -19,7 +19,7 @@ namespace ControleDeEstoque
             InitializeComponent();
             VariaveisPublicas.StrSituacaocx = "Cancelar";
             lblOS.Text = "O.S. Nº " + VariaveisPublicas.IntOsCodigocx;
-            txtValorEstorno.Text = (VariaveisPublicas.DecValorEntradacx - VariaveisPublicas.ValorDesconto).ToString("N2");
+            txtValorEstorno.Text = VariaveisPublicas.DecValorEntradacx.ToString("N2");
         }
 
         private void btnEstornar_Click(object sender, EventArgs e)
@@ -29,7 +29,7 @@ namespace ControleDeEstoque
                 ModeloCaixa modelo = new ModeloCaixa();
                 modelo.Data = DateTime.Now;
                 modelo.ValorEntrada = 0;
-                modelo.ValorSaida = VariaveisPublicas.DecValorEntradacx - VariaveisPublicas.ValorDesconto;
+                modelo.ValorSaida = VariaveisPublicas.DecValorEntradacx;
                 modelo.TipoValor = "Estorno de OS";
                 modelo.Situacao = "OS Estornada";
                 modelo.UserCod = VariaveisPublicas.CodigoUsuario;

@@ -158,7 +158,7 @@ sealed partial class Session
         }
         if (msg.StartsWith("CHECK constraint failed")) return new SqlError(547, $"The {K} statement conflicted with a CHECK constraint.");
         if (msg.Contains("already exists")) return new SqlError(2714, $"There is already an object named '{msg.Split(' ').Reverse().Skip(2).FirstOrDefault()}' in the database.");
-        if (msg.Contains("syntax error")) return new SqlError(102, $"Incorrect syntax ({msg}). [{sql}]");
+        if (msg.Contains("syntax error") || msg.StartsWith("incomplete input")) return new SqlError(102, $"Incorrect syntax ({msg}). [{sql}]");
         if (msg.Contains("database is locked")) return new SqlError(1222, "Lock request time out period exceeded.");
         if (msg.StartsWith("Conversion failed")) return new SqlError(245, msg);
         return new SqlError(50000, msg + " [" + sql + "]");

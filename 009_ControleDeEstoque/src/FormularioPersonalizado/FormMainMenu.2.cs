@@ -417,6 +417,8 @@ namespace FormularioPersonalizado
 
         }
 
+        private bool saindo;
+
         /// <summary>
         /// escolha2 is set to Yes only by the switch-to-local-database item. The close then
         /// proceeds without the exit confirmation, and escolha stays unset, so FormClosed does not
@@ -433,16 +435,15 @@ namespace FormularioPersonalizado
             else
             {
                 // When intPergunta is "fechar" or "fechar2", the application exits at once without
-                // asking. escolha is not set in that case.
-                if (Ferramentas.VariaveisPublicas.intPergunta == "fechar")
+                // asking. escolha is not set in that case. Application.Exit closes this form again,
+                // and Mono's Exit does not guard against that: saindo stops the second call.
+                if (Ferramentas.VariaveisPublicas.intPergunta == "fechar" || Ferramentas.VariaveisPublicas.intPergunta == "fechar2")
                 {
-                    Application.Exit();
-                    return;
-                }
-
-                if (Ferramentas.VariaveisPublicas.intPergunta == "fechar2")
-                {
-                    Application.Exit();
+                    if (!saindo)
+                    {
+                        saindo = true;
+                        Application.Exit();
+                    }
                     return;
                 }
 

@@ -43,6 +43,10 @@ namespace FormularioPersonalizado
             codigo = Session.Instance.UsuID;
             tblFundoTelaTableAdapter.FillByBuscaBackGround(dS_ControleDeEstoque.tblFundoTela, codigo);
             fornecedorTableAdapter.Fill(dS_ControleDeEstoque.fornecedor);
+            // Mono fills a bound control only once its window exists; these two are never shown,
+            // and the trial code reads the company code and trade name from them.
+            lblCodigoEmpresa.Handle.ToInt64();
+            FonteN.Handle.ToInt64();
 
             VariaveisPublicas.ConfDataSourseTemp = StringConexao.StringDeConexao;
             bool bancoLocal = VariaveisPublicas.ConfDataSourseTemp.ToLower().Contains("(localdb)");
