@@ -12,11 +12,13 @@ namespace BLL
     public class BLLOs
     {
         private readonly DALOs objDal;
+        private readonly DALCaixa objDalCaixa;
         public bool existe = false;
 
         public BLLOs(DALConexao conexao)
         {
             objDal = new DALOs(conexao);
+            objDalCaixa = new DALCaixa(conexao);
         }
 
         public void Incluir(ModeloOS obj)
@@ -29,9 +31,22 @@ namespace BLL
             objDal.Alterar(obj);
         }
 
+        /// <summary>
+        /// Writes the advance on the order and the same amount into the cash register (one
+        /// "Adiantamento O.S" row per order, updated when the advance changes).
+        /// </summary>
         public void AlterarAdiantamento(ModeloOS obj)
         {
             objDal.AlterarAdiantamento(obj);
+            ModeloCaixa caixa = new ModeloCaixa();
+            caixa.Data = DateTime.Now;
+            caixa.ValorEntrada = obj.OSValorEntrada;
+            caixa.TipoValor = "Adiantamento O.S " + obj.OsCodigo;
+            caixa.Situacao = "Em Caixa";
+            caixa.UserCod = Ferramentas.SessaoUsuario.Session.Instance.UsuID;
+            caixa.IdTipoES = 1;
+            caixa.OsCodigo = obj.OsCodigo;
+            objDalCaixa.GravarOuAtualizarCaixaOS(caixa);
         }
 
         public void AlterarDesconto(ModeloOS obj)

@@ -283,6 +283,7 @@ namespace ControleDeEstoque.Tests.OS
 
                 Assert.Equal(30m, Convert.ToDecimal(Coluna("ValorSinalEntrada", os)));
                 Assert.Equal("70,00", Campo<Control>(tela, "txtValorRestante").Text);
+                Assert.Equal(30m, Convert.ToDecimal(Escalar("select sum(ValorEntrada) from caixa where os_codigo = @p0", os)));
             }
         }
 
