@@ -38,7 +38,7 @@ namespace ControleDeEstoque.Tests.Start
             if (bll.existe) bll.Alterar(dto); else bll.Incluir(dto, cor_ativa.CarregaTable());
         }
 
-        /// <summary>Roda v_coresdosistema fechando cada diálogo que ele abre; devolve o texto do menu demo.</summary>
+        /// <summary>Abre a tela principal fechando cada diálogo do período de demonstração; devolve o texto do menu demo.</summary>
         private static string Verifica()
         {
             var menu = new FormMainMenu();
@@ -49,9 +49,18 @@ namespace ControleDeEstoque.Tests.Start
                     if (f is frmCadastroC || f is frmCoresPadrao) { f.Close(); break; }
             };
             fecha.Start();
-            typeof(FormMainMenu).GetMethod("v_coresdosistema", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(menu, null);
+            // Uma janela aberta antes recusa o Application.Exit do período expirado, que sob o Mono
+            // encerraria os laços modais dos testes seguintes.
+            var guarda = new Form { ShowInTaskbar = false };
+            FormClosingEventHandler recusa = (s, e) => e.Cancel = e.CloseReason == CloseReason.ApplicationExitCall;
+            guarda.FormClosing += recusa;
+            guarda.Show();
+            menu.Show();   // o Load lê a empresa e roda v_coresdosistema
+            guarda.FormClosing -= recusa;
+            guarda.Dispose();
             fecha.Stop();
             var demo = (ToolStripMenuItem)typeof(FormMainMenu).GetField("demoToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(menu);
+            menu.Dispose();
             return demo.Text;
         }
 

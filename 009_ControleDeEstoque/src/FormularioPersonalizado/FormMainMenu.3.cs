@@ -658,6 +658,7 @@ namespace FormularioPersonalizado
                 }
                 catch
                 {
+                    lblTitle.Text = "OS System | Tela Inicial";
                     RestauraCores();
                     VariaveisPublicas.FechaSemCodigo2 = "";
                 }

@@ -209,12 +209,12 @@ namespace FormularioPersonalizado
                 lblTitle.Text = titulo;
                 objFrm.ShowDialog();
                 objFrm.Dispose();
-                lblTitle.Text = "OS System | Tela Inicial";
                 VerificarRotulos();
             }
             catch
             {
             }
+            lblTitle.Text = "OS System | Tela Inicial";
             VariaveisPublicas.FechaSemCodigo2 = "";
             RestauraCores();
         }
