@@ -28,7 +28,7 @@ namespace ControleDeEstoque.Tests.OS
             VariaveisPublicas.CodigoUsuario = 1;
             VariaveisPublicas.marcaG = "";
             // Technician 1 is the seeded "none chosen"; the lists show technicians that have a function.
-            tecnico = Convert.ToInt32(Escalar("select isnull(min(tec_cod), 0) from tblTecnico where tec_cod > 1"));
+            tecnico = Convert.ToInt32(Escalar("select isnull(min(t.tec_cod), 0) from tblTecnico t inner join categoria c on c.cat_cod = t.cat_cod where t.tec_cod > 1"));
             if (tecnico == 0)
                 tecnico = Convert.ToInt32(Escalar("insert into tblTecnico (tec_Nome, cat_cod) values ('Ana', (select min(cat_cod) from categoria)); select @@IDENTITY;"));
         }
