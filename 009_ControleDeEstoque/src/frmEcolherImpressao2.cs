@@ -29,6 +29,23 @@ namespace ControleDeEstoque
         public frmEcolherImpressao2(string modo) : this()
         {
             this.modo = modo;
+            // Depois de salva, uma OS parcelada também imprime o comprovante do parcelamento.
+            if (modo == "sim" && new BLL.BLLParcelasOS(new DAL.DALConexao(DAL.StringConexao.StringDeConexao)).LocalizarCarne(Ferramentas.VariaveisPublicas.CodigoOS).Rows.Count > 0)
+            {
+                Button btnParcelamento = new Button();
+                btnParcelamento.BackColor = btnReciboF.BackColor;
+                btnParcelamento.FlatStyle = FlatStyle.Flat;
+                btnParcelamento.FlatAppearance.BorderSize = 0;
+                btnParcelamento.Font = btnReciboF.Font;
+                btnParcelamento.ForeColor = Color.White;
+                btnParcelamento.Location = new Point(13, 75);
+                btnParcelamento.Name = "btnParcelamento";
+                btnParcelamento.Size = btnReciboF.Size;
+                btnParcelamento.Text = "Parcelamento";
+                btnParcelamento.Click += (s, e) => ImprimirModelo(() => new ParcelamentoOS.frmComprovanteParcelamentoOS_a4(), () => new ParcelamentoOS.frmComprovanteParcelamentoOS_58(), () => new ParcelamentoOS.frmComprovanteParcelamentoOS_58(), null);
+                panel2.Height += 32;
+                panel2.Controls.Add(btnParcelamento);
+            }
         }
 
         // Abre o modelo correspondente ao formato escolhido; nos formatos de cupom mostra o aviso antes, se houver.

@@ -231,6 +231,31 @@ namespace ControleDeEstoque.Tests.Impressao
         }
 
         [Fact]
+        public void EscolhaDepoisDeSalvar_OSParceladaImprimeOComprovanteDoParcelamento()
+        {
+            ModeloOS os = NovaOS(Unico("Cliente parcelado"));
+            new DALParcelasOS(Cx()).Incluir(new ModeloParcelasOS { OSCod = os.OsCodigo, PveCod = 1, PveValor = 50m, PveDatavecto = new DateTime(2050, 1, 10) });
+            VariaveisPublicas.CodigoOS = os.OsCodigo;
+
+            using (var escolha = new frmEcolherImpressao2("sim"))
+            {
+                escolha.Show();
+                ((RadioButton)Membro(escolha, "rbFormatoA4")).Checked = true;
+                Button parcelamento = ((Panel)Membro(escolha, "panel2")).Controls.OfType<Button>().Single(b => b.Name == "btnParcelamento");
+                string aberta = null;
+                var relogio = new Timer { Interval = 200 };
+                relogio.Tick += (s, e) =>
+                {
+                    Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x != escolha && x.Visible);
+                    if (f != null && !f.GetType().Name.Contains("MessageBox")) { aberta = f.GetType().Name; f.Close(); }
+                };
+                relogio.Start();
+                try { parcelamento.PerformClick(); } finally { relogio.Stop(); relogio.Dispose(); }
+                Assert.Equal("frmComprovanteParcelamentoOS_a4", aberta);
+            }
+        }
+
+        [Fact]
         public void ComprovanteVenda80_ItensEPagamentosDaVenda()
         {
             var produto = new ModeloProduto
