@@ -1,6 +1,6 @@
 namespace ControleDeEstoque
 {
-    partial class frmImportarEquipamento
+    partial class frmImportarPlanilha
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -68,7 +68,7 @@ namespace ControleDeEstoque
             this.btnFechar.UseVisualStyleBackColor = true;
             this.btnFechar.Click += new System.EventHandler(this.btnFechar_Click);
             // 
-            // frmImportarEquipamento
+            // frmImportarPlanilha
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -81,9 +81,8 @@ namespace ControleDeEstoque
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "frmImportarEquipamento";
+            this.Name = "frmImportarPlanilha";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = ":: Importar Equipamentos ::";
             this.ResumeLayout(false);
             this.PerformLayout();
         }
