@@ -1,6 +1,6 @@
-namespace ControleDeEstoque.ParcelamentoOS
+namespace ControleDeEstoque
 {
-    partial class frmParcelasOSAReceber
+    partial class frmModeloParcelasAReceber
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -35,7 +35,6 @@ namespace ControleDeEstoque.ParcelamentoOS
             this.lblCodigo.AutoSize = true;
             this.lblCodigo.Location = new System.Drawing.Point(12, 15);
             this.lblCodigo.Name = "lblCodigo";
-            this.lblCodigo.Text = "Nº da OS:";
             // 
             // txtCodigo
             // 
@@ -115,7 +114,7 @@ namespace ControleDeEstoque.ParcelamentoOS
             this.btnFechar.Text = "Fechar";
             this.btnFechar.Click += new System.EventHandler(this.btnFechar_Click);
             // 
-            // frmParcelasOSAReceber
+            // frmModeloParcelasAReceber
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -133,10 +132,9 @@ namespace ControleDeEstoque.ParcelamentoOS
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "frmParcelasOSAReceber";
+            this.Name = "frmModeloParcelasAReceber";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Text = "Recebimento de Parcelas - Ordem de Serviço";
-            this.Load += new System.EventHandler(this.frmParcelasOSAReceber_Load);
+            this.Load += new System.EventHandler(this.frmModeloParcelasAReceber_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvParcelas)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -145,7 +143,7 @@ namespace ControleDeEstoque.ParcelamentoOS
         #endregion
 
         private System.Windows.Forms.Label lblCodigo;
-        private System.Windows.Forms.TextBox txtCodigo;
+        protected System.Windows.Forms.TextBox txtCodigo;
         private System.Windows.Forms.Button btnBuscar;
         private System.Windows.Forms.DataGridView dgvParcelas;
         private System.Windows.Forms.Label lblTotais;
