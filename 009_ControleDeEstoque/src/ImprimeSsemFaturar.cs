@@ -107,7 +107,7 @@ namespace ControleDeEstoque
                 }
                 // After OK, this window closes whether sending worked or not.
                 frm.Dispose();
-                this.Dispose();
+                this.Close();
 
             }
             else

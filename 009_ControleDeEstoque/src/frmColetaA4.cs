@@ -176,7 +176,7 @@ namespace ControleDeEstoque
                 // Once the customer is confirmed, this screen closes even after an error. On
                 // cancel only the dialog is released and the sheet stays open.
                 enviawhats.Dispose();
-                this.Dispose();
+                this.Close();
             }
             else
             {

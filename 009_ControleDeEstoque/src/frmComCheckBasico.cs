@@ -156,7 +156,7 @@ namespace ControleDeEstoque
                 // After OK both forms close whether or not sending worked. Cancel keeps the
                 // preview open.
                 frm.Dispose();
-                Dispose();
+                Close();
             }
             else
             {

@@ -39,7 +39,7 @@ namespace ControleDeEstoque
             {
                 new DALConfGeral(new DALConexao(StringConexao.StringDeConexao)).Alterar(new ModeloConfGeral(1, txtLink.Text.Trim()));
                 MessageBox.Show("Link do WhatsApp Salvo com Sucesso!");
-                this.Dispose();
+                this.Close();
             }
             catch
             {
@@ -49,7 +49,7 @@ namespace ControleDeEstoque
 
         private void btnFechar_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
     }
 }

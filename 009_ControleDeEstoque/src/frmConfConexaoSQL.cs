@@ -88,7 +88,7 @@ namespace ControleDeEstoque
                 VariaveisPublicas.ConfDataSourseTemp = conexao;
                 VariaveisPublicas.intPergunta = "fechar2";
                 MessageBox.Show("Conexão Salva com Sucesso!\n\nO sistema será fechado; abra-o novamente para usar a nova conexão.", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                this.Dispose();
+                this.Close();
             }
             catch (Exception ex)
             {
@@ -98,7 +98,7 @@ namespace ControleDeEstoque
 
         private void btnFechar_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
     }
 }

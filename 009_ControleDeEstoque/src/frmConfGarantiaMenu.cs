@@ -51,7 +51,7 @@ namespace ControleDeEstoque
 
         private void btnFechar_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         private void txtTexto_TextChanged(object sender, EventArgs e)

@@ -31,7 +31,7 @@ namespace ControleDeEstoque
         private void btnFechar_Click(object sender, EventArgs e)
         {
             VariaveisPublicas.StatusPesquisa = "";
-            this.Dispose();
+            this.Close();
         }
 
         private void CalcularGrid()

@@ -38,7 +38,7 @@ namespace ControleDeEstoque
                 modelo.ForRsocial = txtTexto.Text;
                 dal.Alterar(modelo);
                 MessageBox.Show("Contrato de Prestação de Serviço Salvo com Sucesso!");
-                this.Dispose();
+                this.Close();
             }
             catch
             {
@@ -48,7 +48,7 @@ namespace ControleDeEstoque
 
         private void btnFechar_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         private void txtTexto_TextChanged(object sender, EventArgs e)

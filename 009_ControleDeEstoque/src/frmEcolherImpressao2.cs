@@ -98,7 +98,7 @@ namespace ControleDeEstoque
             modelo.Dispose();
             if (!manter)
             {
-                Dispose();
+                Close();
             }
         }
 
@@ -384,7 +384,7 @@ namespace ControleDeEstoque
         {
             // Clears the shared order data before disposing, as FormClosing does.
             LimparDadosDaOS();
-            Dispose();
+            Close();
         }
 
         private void btnOsFaturadaS_Click(object sender, EventArgs e)

@@ -40,12 +40,12 @@ namespace ControleDeEstoque
                     this.tableAdapterManager.UpdateAll(this.dS_ControleDeEstoque);
                     MessageBox.Show("Descrição Alterada com Sucesso!");
                     // The form closes after success and after failure alike.
-                    this.Dispose();
+                    this.Close();
                 }
                 catch
                 {
                     MessageBox.Show("Houve algum erro ao Salvar!");
-                    this.Dispose();
+                    this.Close();
                 }
             }
             else
@@ -54,12 +54,12 @@ namespace ControleDeEstoque
                 {
                     tblConfGeralTableAdapter.InsertGarantia2(txtNome.Text);
                     MessageBox.Show("Descrição Gravada com Sucesso!");
-                    this.Dispose();
+                    this.Close();
                 }
                 catch
                 {
                     MessageBox.Show("Houve algum erro ao Salvar!");
-                    this.Dispose();
+                    this.Close();
                 }
             }
         }
@@ -84,14 +84,14 @@ namespace ControleDeEstoque
                 catch
                 {
                     MessageBox.Show("Houve algum Reinicie o Processo novamente!");
-                    this.Dispose();
+                    this.Close();
                 }
             }
         }
 
         private void btnFechar_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         private void btnExemplo_Click(object sender, EventArgs e)

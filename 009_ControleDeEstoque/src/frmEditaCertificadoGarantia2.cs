@@ -39,7 +39,7 @@ namespace ControleDeEstoque
                     MessageBox.Show("Houve algum erro ao Salvar!");
                     // On any failure the message is shown and the form is disposed, so the typed
                     // text is not kept.
-                    this.Dispose();
+                    this.Close();
                 }
 
             }
@@ -62,7 +62,7 @@ namespace ControleDeEstoque
                 catch
                 {
                     MessageBox.Show("Houve algum erro ao Salvar!");
-                    this.Dispose();
+                    this.Close();
                 }
             }
 
@@ -128,7 +128,7 @@ namespace ControleDeEstoque
 
                     MessageBox.Show("Houve algum ERRO Reinicie o Processo novamente!");
                     
-                    this.Dispose();
+                    this.Close();
                 }
 
             }
@@ -146,7 +146,7 @@ namespace ControleDeEstoque
 
         private void btnFechar_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         private void txtNome_TextChanged(object sender, EventArgs e)

@@ -134,7 +134,7 @@ namespace ControleDeEstoque
                 // After OK the screen is disposed whether sending worked or not. On cancel only
                 // the dialog is disposed and the screen stays open.
                 conversaForm.Dispose();
-                this.Dispose();
+                this.Close();
             }
             else
             {

@@ -89,7 +89,7 @@ namespace ControleDeEstoque
 
                 frm.Dispose();
                 // After OK this form closes even if sending failed; on cancel it stays open.
-                this.Dispose();
+                this.Close();
             }
             else
             {

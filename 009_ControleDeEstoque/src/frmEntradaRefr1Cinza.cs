@@ -75,7 +75,7 @@ namespace ControleDeEstoque
                 }
 
                 frm.Dispose();
-                this.Dispose();
+                this.Close();
             }
             else
             {

@@ -153,7 +153,7 @@ namespace ControleDeEstoque
                 confirmar.Dispose();
                 // After OK this screen closes whether or not the send worked, while a cancelled
                 // dialog keeps it open.
-                this.Dispose();
+                this.Close();
                 return;
             }
             confirmar.Dispose();

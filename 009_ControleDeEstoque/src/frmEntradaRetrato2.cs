@@ -154,7 +154,7 @@ namespace ControleDeEstoque
                 }
                 // After OK, this form is disposed whether or not sending succeeded.
                 obj.Dispose();
-                base.Dispose(); //fecha este form
+                base.Close(); //fecha este form
                 return;
             }
             // On cancel, only the dialog is released and this form stays open.

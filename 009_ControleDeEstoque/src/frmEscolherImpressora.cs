@@ -27,12 +27,12 @@ namespace ControleDeEstoque
             Properties.Settings.Default.strLocalBackupBancoDeDados = rbFormatoCupom58.Checked ? "cupom58" : rbFormatoCupom.Checked ? "cupom" : "a4";
             Properties.Settings.Default.Save();
             MessageBox.Show("Formato de Impressão Padrão Salvo com Sucesso!");
-            this.Dispose();
+            this.Close();
         }
 
         private void btnFechar_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
     }
 }

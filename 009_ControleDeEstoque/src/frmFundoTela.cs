@@ -58,7 +58,7 @@ namespace ControleDeEstoque
                 dal.Excluir(fundo.UserCod);
                 dal.Incluir(fundo);
                 MessageBox.Show("Fundo de Tela Salvo com Sucesso!");
-                this.Dispose();
+                this.Close();
             }
             catch
             {
@@ -82,7 +82,7 @@ namespace ControleDeEstoque
 
         private void btnFechar_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
     }
 }

@@ -29,7 +29,7 @@ namespace ControleDeEstoque
             c.Dispose();
 
             // This also disposes the menu, so it closes after any import dialog returns.
-            base.Dispose();
+            base.Close();
         }
 
         private void VerificarRotulos()
@@ -98,7 +98,7 @@ namespace ControleDeEstoque
             c.ShowDialog();
             c.Dispose();
 
-            base.Dispose();
+            base.Close();
         }
 
         private void linkLabelServicos_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -107,7 +107,7 @@ namespace ControleDeEstoque
             c.ShowDialog();
             c.Dispose();
 
-            base.Dispose();
+            base.Close();
         }
 
         private void frmImportarCadastros_Load(object sender, EventArgs e)
@@ -121,7 +121,7 @@ namespace ControleDeEstoque
             c.ShowDialog();
             c.Dispose();
 
-            base.Dispose();
+            base.Close();
         }
 
         private void linkLabelMarcas_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -130,7 +130,7 @@ namespace ControleDeEstoque
             c.ShowDialog();
             c.Dispose();
 
-            base.Dispose();
+            base.Close();
         }
 
         private void linkLabelModelo_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -139,7 +139,7 @@ namespace ControleDeEstoque
             c.ShowDialog();
             c.Dispose();
 
-            base.Dispose();
+            base.Close();
         }
     }
 }

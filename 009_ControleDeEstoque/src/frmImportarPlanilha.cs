@@ -43,7 +43,7 @@ namespace ControleDeEstoque
 
         private void btnFechar_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
     }
 }

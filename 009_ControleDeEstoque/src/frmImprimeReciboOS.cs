@@ -157,7 +157,7 @@ namespace ControleDeEstoque
 
                 // On OK the screen is disposed even after an error. On cancel it stays open.
                 conversaForm.Dispose();
-                this.Dispose();
+                this.Close();
             }
             else
             {

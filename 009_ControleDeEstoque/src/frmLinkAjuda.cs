@@ -36,12 +36,12 @@ namespace ControleDeEstoque
             Clipboard.SetText(Ferramentas.VariaveisPublicas.LinkLlter);
             MessageBox.Show("Link Copiado com sucesso!\n\n Cole em um navegador de internet de sua preferência ...", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
             // Copying ends the dialog.
-            Dispose();
+            Close();
         }
 
         private void button3_Click(object sender, EventArgs e)
         {
-            Dispose();
+            Close();
         }
     }
 }

@@ -126,7 +126,7 @@ namespace ControleDeEstoque
             // This flag tells the caller the window closed with no choice, so it does not read
             // codigo.
             VariaveisPublicas.FechaSemCodigo = "fechou";
-            this.Dispose();
+            this.Close();
         }
 
         private void frmLocalizarSubCategoria_KeyUp(object sender, KeyEventArgs e)

@@ -135,7 +135,7 @@ namespace ControleDeEstoque
                 MessageBox.Show("Erro ao processar envio: " + ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             form2.Dispose();
-            this.Dispose();
+            this.Close();
         }
     }
 }

@@ -160,7 +160,7 @@ namespace ControleDeEstoque
                 MessageBox.Show("Alterações salvas com sucesso! ...\n\nOBSERVAÇÃO\n=============\nEm algumas partes do sistema irá se manter os rótulos padrões.", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 // The form closes only after a successful save. After an error it stays open with
                 // the user's text still in the boxes.
-                this.Dispose();
+                this.Close();
             }
             catch
             {
@@ -353,7 +353,7 @@ namespace ControleDeEstoque
                 bll.AlterarRotuloEquipamento(modelo);
 
                 MessageBox.Show("Alterações salvas com sucesso! ...", "", MessageBoxButtons.OK, MessageBoxIcon.Information );
-                this.Dispose();
+                this.Close();
             }
             catch
             {

@@ -135,7 +135,7 @@ namespace ControleDeEstoque
                 f.Dispose();
                 // The form closes after any attempt, successful or not. Cancelling the dialog
                 // keeps it open.
-                this.Dispose();
+                this.Close();
             }
             else f.Dispose();
         }

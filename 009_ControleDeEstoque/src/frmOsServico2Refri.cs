@@ -110,7 +110,7 @@ namespace ControleDeEstoque
                 // After confirmation this form closes even if sending failed. On cancel only the
                 // dialog is freed and the sheet stays open.
                 frmConfirma.Dispose();
-                this.Dispose();
+                this.Close();
                 return;
             }
 

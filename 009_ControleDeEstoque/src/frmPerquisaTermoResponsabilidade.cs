@@ -181,7 +181,7 @@ namespace ControleDeEstoque
                 frmZap.Dispose();
                 // Disposing this form closes it after every attempt, including failed ones. The
                 // return keeps frmZap from being disposed a second time below.
-                this.Dispose();
+                this.Close();
                 return;
             }
             frmZap.Dispose();

@@ -114,7 +114,7 @@ namespace ControleDeEstoque {
             VariaveisPublicas.FechaSemCodigo = "fechou";
             // The flag is set before disposing so the caller can tell the window was closed
             // without a choice.
-            this.Dispose();
+            this.Close();
         }
 
         private void btnSalvar_Click(object sender, EventArgs e) {

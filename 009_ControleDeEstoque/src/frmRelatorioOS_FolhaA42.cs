@@ -144,7 +144,7 @@ namespace ControleDeEstoque
                 }
                 form2.Dispose();
                 // The report form closes after every attempt, whether it succeeded or failed.
-                this.Dispose();
+                this.Close();
             }
             else
             {

@@ -154,7 +154,7 @@ namespace ControleDeEstoque
                 frm.Dispose();
 
                 // Fecha tela desnecessária (PT CLIENTE)
-                this.Dispose();
+                this.Close();
             }
             else
             {

@@ -40,7 +40,7 @@ namespace ControleDeEstoque
                                         MessageBoxButtons.YesNo,
                                         MessageBoxIcon.Question) == DialogResult.No)
                     {
-                        this.Dispose();
+                        this.Close();
                         return;
                     }
                 }
@@ -50,7 +50,7 @@ namespace ControleDeEstoque
                                     "",
                                     MessageBoxButtons.OK,
                                     MessageBoxIcon.Asterisk);
-                    this.Dispose();
+                    this.Close();
                     return;
                 }
             }
@@ -61,7 +61,7 @@ namespace ControleDeEstoque
                                             "",
                                             MessageBoxButtons.OK,
                                             MessageBoxIcon.Asterisk);
-                this.Dispose();
+                this.Close();
                 return;
             }
 
@@ -161,7 +161,7 @@ namespace ControleDeEstoque
                                             "",
                                             MessageBoxButtons.OK,
                                             MessageBoxIcon.Asterisk);
-                this.Dispose();
+                this.Close();
             }
         }
 
@@ -206,7 +206,7 @@ namespace ControleDeEstoque
                                             "",
                                             MessageBoxButtons.OK,
                                             MessageBoxIcon.Asterisk);
-                this.Dispose();
+                this.Close();
             }
         }
     }

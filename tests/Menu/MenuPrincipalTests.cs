@@ -22,13 +22,8 @@ namespace ControleDeEstoque.Tests.Menu
     /// </summary>
     public class MenuPrincipalTests : BancoDeDadosTeste
     {
-        // Sair fecha o programa; o canal abre um endereço em outro programa. As entradas de OS
-        // descartam a frmOS no próprio Load quando nada é escolhido (a busca ou o primeiro número
-        // fechados); no Mono isso deixa o menu sem uso para as entradas seguintes. A frmOS e as suas
-        // buscas são testadas em tests/OS.
-        private static readonly string[] ForaDoLaco = { "menuSair", "canalYouTubeToolStripMenuItem", "novaOrdemDeServiçoToolStripMenuItem",
-            "ordensDeServiçoPendentesToolStripMenuItem", "ordensDeServiçoAguardandoRetiradaToolStripMenuItem",
-            "clonarOrdemDeServiçoToolStripMenuItem", "buscaRápidaDeOrdemDeServiçoToolStripMenuItem" };
+        // Sair fecha o programa; o canal abre um endereço em outro programa.
+        private static readonly string[] ForaDoLaco = { "menuSair", "canalYouTubeToolStripMenuItem" };
 
         // Entradas sem tela: ocultam ou mostram o logo e o título, ou só conferem a permissão.
         private static readonly string[] SemTela = { "ocultarToolStripMenuItem", "exibirNovamenteToolStripMenuItem",

@@ -216,7 +216,7 @@ namespace BackupSqlServer
         {
 
             // Retorno para o Main ...
-            this.Dispose();
+            this.Close();
 
         }
 
@@ -342,7 +342,7 @@ namespace BackupSqlServer
             {
                 // In automatic mode the form closes itself once the backup attempt ends, whether
                 // it succeeded or failed.
-                Dispose();
+                Close();
             }
         }
 

@@ -509,7 +509,7 @@ namespace FormularioPersonalizado
         /// </summary>
         public void MudarParaBancoLocal()
         {
-            sCaminhoExecutavel = Application.StartupPath + @"\" + "v_localdb.exe";
+            sCaminhoExecutavel = System.IO.Path.Combine(Application.StartupPath, "v_localdb.exe");
 
             if (System.IO.File.Exists(sCaminhoExecutavel))
             {

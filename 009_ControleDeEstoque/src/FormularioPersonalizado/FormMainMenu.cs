@@ -439,7 +439,7 @@ namespace FormularioPersonalizado
         {
             // The tool is looked for only next to the running executable, because
             // Application.StartupPath is used.
-            sCaminhoExecutavel = Application.StartupPath + "\\Backup.exe";
+            sCaminhoExecutavel = Path.Combine(Application.StartupPath, "Backup.exe");
             if (File.Exists(sCaminhoExecutavel))
             {
                 Process.Start(sCaminhoExecutavel);
@@ -539,7 +539,7 @@ namespace FormularioPersonalizado
         /// </summary>
         public void PRealizaBackupSQL()
         {
-            sCaminhoExecutavel = Application.StartupPath + "\\BackupSQLAlternativo.exe";
+            sCaminhoExecutavel = Path.Combine(Application.StartupPath, "BackupSQLAlternativo.exe");
             if (File.Exists(sCaminhoExecutavel))
             {
                 Process.Start(sCaminhoExecutavel);

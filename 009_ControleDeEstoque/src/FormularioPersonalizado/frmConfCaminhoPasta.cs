@@ -41,7 +41,7 @@ namespace FormularioPersonalizado
                 Directory.CreateDirectory(Path.Combine(Application.StartupPath, "conf_sis"));
                 new Local_ImagensOS().Gravar(txtCaminho.Text);
                 MessageBox.Show("Pasta das Imagens Salva com Sucesso!");
-                this.Dispose();
+                this.Close();
             }
             catch
             {
@@ -51,7 +51,7 @@ namespace FormularioPersonalizado
 
         private void btnFechar_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
     }
 }

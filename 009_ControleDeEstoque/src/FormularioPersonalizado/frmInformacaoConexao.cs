@@ -25,7 +25,7 @@ namespace FormularioPersonalizado
 
         private void btnFechar_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
     }
 }

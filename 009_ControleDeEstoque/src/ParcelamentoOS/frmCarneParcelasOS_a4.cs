@@ -155,7 +155,7 @@ namespace ControleDeEstoque.ParcelamentoOS
 
                     confirmacao.Dispose();
                     // After an OK choice the form is disposed whether or not sending succeeded.
-                    this.Dispose();
+                    this.Close();
                 }
                 else
                 {

@@ -121,7 +121,7 @@ namespace ControleDeEstoque.ParcelamentoOS
                 // After OK this preview is disposed whether or not sending succeeded. Cancel
                 // leaves it open.
                 _frm.Dispose();
-                this.Dispose();
+                this.Close();
             }
 
             else

@@ -173,7 +173,7 @@ namespace ControleDeEstoque.ParcelamentoOS
 
             confirm.Dispose();
             // Once confirmed, the form closes whether the send worked or not.
-            this.Dispose();
+            this.Close();
         }
     }
 }

@@ -141,7 +141,7 @@ namespace ControleDeEstoque.ParcelamentoVenda
                     Ferramentas.VariaveisPublicas.CodigoVenda = 0;
                     frmConfirmar.Dispose();
                     // Disposing closes this screen after every OK path, even when sending failed.
-                    this.Dispose();
+                    this.Close();
                     return;
                 }
                 else

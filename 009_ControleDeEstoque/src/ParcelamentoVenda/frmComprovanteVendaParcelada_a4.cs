@@ -161,7 +161,7 @@ namespace ControleDeEstoque.ParcelamentoVenda
                 frmConfirmarClienteWhatsApp.Dispose();
                 // After an OK the receipt closes even when sending failed, and CodigoVenda is
                 // already back to 0.
-                this.Dispose();
+                this.Close();
             }
             else
             {

@@ -110,7 +110,7 @@ namespace ControleDeEstoque
         {
             if (marcaFechou)
                 VariaveisPublicas.FechaSemCodigo = "fechou";
-            this.Dispose();
+            this.Close();
         }
 
         /// <summary>
