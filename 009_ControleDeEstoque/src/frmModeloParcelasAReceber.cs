@@ -135,6 +135,7 @@ namespace ControleDeEstoque
 
         private void btnResumo_Click(object sender, EventArgs e)
         {
+            Ferramentas.VariaveisPublicas.StrTipoPagto = cbTipoPagamento.Text;
             if (codigo > 0)
                 ImprimirComprovante();
         }

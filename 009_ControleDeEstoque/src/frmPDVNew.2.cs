@@ -189,9 +189,9 @@ namespace ControleDeEstoque
                                 dgvParcelas.Rows.Clear();
                                 int nParcelas = Convert.ToInt32(cbNParcelas.Text);
                                 // In this branch the combo reads "01", so the division is by 1 and
-                                // a single row holding the whole total is added. No rounding or
-                                // remainder handling is needed here.
-                                decimal valorParcela = totalVenda / nParcelas;
+                                // a single row holding the amount to pay (after the discount) is
+                                // added. No rounding or remainder handling is needed here.
+                                decimal valorParcela = Ferramentas.VariaveisPublicas.TotalAPagar / nParcelas;
                                 DateTime dataVencimento = dtDataInicial.Value;
                                 lblTotalVenda.Text = totalVenda.ToString("n2");
 

@@ -757,6 +757,7 @@ namespace ControleDeEstoque
             this.cbNParcelas.Location = new System.Drawing.Point(6, 34);
             this.cbNParcelas.Size = new System.Drawing.Size(60, 21);
             this.cbNParcelas.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbNParcelas.SelectedIndexChanged += this.cbNParcelas_SelectedIndexChanged;
             // 
             // pnDataParcelas
             // 

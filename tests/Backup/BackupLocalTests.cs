@@ -55,6 +55,17 @@ namespace ControleDeEstoque.Tests.Backup
         }
 
         [Fact]
+        public void RestaurarOutroBackup_DepoisDeUmaPastaSemOBanco_PedeOutraERestaura()
+        {
+            p.Rodar("backup-local", backup);
+            using (var s = p.Iniciar(dados)) s.Escalar("update cliente set cli_nome = 'Alterado' where cli_cel = '1'");
+
+            p.Rodar("restaurar-outro-apos-errada", backup);
+
+            using (var s = p.Iniciar(dados)) Assert.Equal("Cliente Backup Local", Nome(s));
+        }
+
+        [Fact]
         public void Reset_ConfirmadoComDeletarDados_VoltaAoBancoLimpo()
         {
             using (var s = p.Iniciar(p.Sub("dados_default"))) s.Escalar("select 1");

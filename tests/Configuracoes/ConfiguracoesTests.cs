@@ -91,7 +91,7 @@ namespace ControleDeEstoque.Tests.Configuracoes
         }
 
         /// <summary>A minimal .xlsx (inline strings) with one sheet.</summary>
-        private static string Planilha(params string[][] linhas)
+        internal static string Planilha(params string[][] linhas)
         {
             string arquivo = Path.Combine(Path.GetTempPath(), "importar_" + Guid.NewGuid().ToString("N") + ".xlsx");
             using (ZipArchive zip = ZipFile.Open(arquivo, ZipArchiveMode.Create))

@@ -65,7 +65,7 @@ namespace ControleDeEstoque.Tests.Vendas
                     {
                                                 if (sim) f.DialogResult = DialogResult.Yes; else f.Close();
                     }
-                    else if (f is frmFormaPagamentoVenda) Chamar(f, "btnConfirmar_Click");
+                    else if (f is frmFormaPagamentoVenda) { outra?.Invoke(f); Chamar(f, "btnConfirmar_Click"); }
                     else if (f is frmDigitarSenhaMaster) { ((Control)Membro(f, "txtSenha")).Text = senha; Chamar(f, "btnOk_Click"); }
                     else if (outra != null && f.Visible && !f.IsDisposed) outra(f);
                 }
@@ -125,6 +125,64 @@ namespace ControleDeEstoque.Tests.Vendas
             Assert.NotNull(Escalar("select pve_datapagto from parcelasvenda where ven_cod = @p0", ven));
             Assert.Equal(8m, Convert.ToDecimal(Escalar("select pro_qtde from produto where pro_cod = @p0", a.ProCod)));
             Assert.Equal(4m, Convert.ToDecimal(Escalar("select pro_qtde from produto where pro_cod = @p0", b.ProCod)));
+        }
+
+        [Fact]
+        public void VendaAVistaComDesconto_ParcelaPagaGuardaOValorRecebido()
+        {
+            ModeloProduto a = NovoProduto(10, 194.70m);
+            var pdv = AbrirVenda();
+            Lancar(pdv, a.ProCod, 1);
+            int antes = Convert.ToInt32(Escalar("select isnull(max(ven_cod), 0) from venda"));
+            Responder(() => Chamar(pdv, "btnSalvar_Click"), outra: f =>
+            {
+                if (f is frmFormaPagamentoVenda) { ((Control)Membro(f, "txtDesconto")).Text = "4,70"; ((Control)Membro(f, "txtValorPago")).Text = "190,00"; }
+            });
+            pdv.Dispose();
+            Assert.Equal(190m, Convert.ToDecimal(Escalar("select pve_valor from parcelasvenda where ven_cod > @p0 and pve_datapagto is not null", antes)));
+        }
+
+        [Fact]
+        public void VendaAVistaComDesconto_ComprovanteA4TrazOsTotais()
+        {
+            ModeloProduto a = NovoProduto(10, 50m);
+            var pdv = AbrirVenda();
+            Lancar(pdv, a.ProCod, 2);
+            Microsoft.Reporting.WinForms.ReportParameterInfoCollection p = null;
+            Responder(() => Chamar(pdv, "btnSalvar_Click"), sim: true, outra: f =>
+            {
+                if (f is frmFormaPagamentoVenda) ((Control)Membro(f, "txtDesconto")).Text = "10,00";
+                if (!(f is ComprovanteVendaA4_ComTermo)) return;
+                p = ((Microsoft.Reporting.WinForms.ReportViewer)Membro(f, "reportViewer1")).LocalReport.GetParameters();
+                f.Close();
+            });
+            pdv.Dispose();
+            Assert.Equal(new[] { "100,00", "10,00", "10,00", "100,00", "10,00", "90,00" },
+                new[] { "Total", "Desconto", "Porcentagem", "ValorRecebido", "Troco", "TotalPagar" }.Select(n => p[n].Values[0]));
+        }
+
+        [Fact]
+        public void ProdutoImportado_AchadoPelaPesquisaDoPdv()
+        {
+            string nome = Unico("Cabo Importado"), grupo = Unico("Grupo"), sub = Unico("Subgrupo"), local = Unico("Prateleira");
+            Escalar("insert into categoria_produto (cat_nome) values (@p0); insert into subcategoria (scat_nome) values (@p1); insert into undmedida (umed_nome) values (@p2)", grupo, sub, local);
+            var importar = new frmImportarProdutos();
+            ((Control)Membro(importar, "txtArquivo")).Text = Configuracoes.ConfiguracoesTests.Planilha(
+                new[] { "Nome", "CodigoBarras", "Quantidade", "ValorPago", "ValorVenda", "Grupo", "Subgrupo", "Localizacao" },
+                new[] { nome, "7891234", "5", "2", "19,90", grupo, sub, local });
+            Responder(() => Chamar(importar, "btnImportar_Click"));
+            importar.Dispose();
+            int cod = Convert.ToInt32(Escalar("select pro_cod from produto where pro_nome = @p0", nome));
+
+            var pdv = AbrirVenda();
+            Responder(() => Chamar(pdv, "btnLocalizarProduto_Click"), outra: f =>
+            {
+                if (f is frmPesquisarProduto p) Searches.PesquisasTests.Escolher(p, nome, cod);
+            });
+
+            var grade = (DataGridView)Membro(pdv, "dgvItensVenda");
+            Assert.Equal(cod.ToString(), grade.Rows[0].Cells[0].Value);
+            pdv.Dispose();
         }
 
         [Fact]
@@ -200,6 +258,7 @@ namespace ControleDeEstoque.Tests.Vendas
             int ven = Convert.ToInt32(Escalar("select max(ven_cod) from venda where ven_cod > @p0", antes));
             Assert.Equal("Parcelado", Escalar("select ven_status from venda where ven_cod = @p0", ven));
             Assert.Equal(3, Convert.ToInt32(Escalar("select ven_nparcelas from venda where ven_cod = @p0", ven)));
+            Assert.Equal(0, Convert.ToInt32(Escalar("select ven_avista from venda where ven_cod = @p0", ven)));
             for (int i = 1; i <= 3; i++)
             {
                 Assert.Equal(i == 3 ? 33.34m : 33.33m, Convert.ToDecimal(Escalar("select pve_valor from parcelasvenda where ven_cod = @p0 and pve_cod = @p1", ven, i)));

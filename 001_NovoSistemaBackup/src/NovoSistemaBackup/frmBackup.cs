@@ -26,8 +26,8 @@ namespace NovoSistemaBackup
         public String caminhoLogBancoDados = "";
 
         /// <summary>
-        /// Folder picked in btnOutroBk_Click. It is kept between clicks until a restore from it
-        /// succeeds.
+        /// Folder picked in btnOutroBk_Click. It is cleared when the restore from it ends, whether
+        /// it succeeds or fails.
         /// </summary>
         public String PastaBackup = "";
         /// <summary>
@@ -98,6 +98,10 @@ namespace NovoSistemaBackup
                         {
                             Settings.Default.Save();
                         }
+                    }
+                    else
+                    {
+                        return;
                     }
                 }
 
@@ -207,6 +211,10 @@ namespace NovoSistemaBackup
                         {
                             Settings.Default.Save();
                         }
+                    }
+                    else
+                    {
+                        return;
                     }
                 }
 
@@ -620,9 +628,8 @@ namespace NovoSistemaBackup
 
             }
 
-            // PastaBackup is cleared only after a successful restore. After a missing-file message
-            // or a failed copy it keeps the last chosen folder, and the next click restores from
-            // it without showing the dialog.
+            // PastaBackup is cleared after every restore, successful or failed, so the next click
+            // asks for a folder again.
             if (PastaBackup == "")
             {
                 MessageBox.Show("Localize seu Backup para Restaura-lo na Base de Dados!", "",
@@ -657,7 +664,7 @@ namespace NovoSistemaBackup
                         "COMO VERIFICAR SE ESTÁ ERRADO?\n\n" +
                         " - Verifique se dentro da pasta que você está selecinando possue 2 arquivos dentro dela, caso tenha somente 1 arquivo é porque seu backup foi feito de forma incorreta ou foi deletado o outro arquivo por engano!." +
                         "\n\n Tente restaurar outro backup de outra data que você tenha salvo que esteja completo!", "", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-
+                PastaBackup = "";
                 return;
             }
 
@@ -685,7 +692,6 @@ namespace NovoSistemaBackup
                 MessageBox.Show("Base de dados Restaurada com sucesso!", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 frmBackup_Load(sender, e);
 
-                // Cleared only here, so the next "restore other backup" asks for a folder again.
                 PastaBackup = "";
             }
             catch
@@ -693,6 +699,7 @@ namespace NovoSistemaBackup
                 MessageBox.Show("ATENÇÃO:\n\nAlguma coisa deu errado ao tentar restaurar o Backup.\n\n" +
                         "COMO VERIFICAR SE ESTÁ ERRADO?\n\n1º - Verifique se dentro da pasta que você está selecinando possue 2 arquivos dentro dela, caso tenha somente 1 arquivo é porque seu backup foi feito de forma incorreta ou foi deletado o outro arquivo por engano!." +
                         "\n\n Tente restaurar outro backup de outra data que você tenha salvo que esteja completo!", "", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                PastaBackup = "";
                 Settings.Default.strLocalBackupBancoDeDadosOSSystem = "";
                 Settings.Default.Reset();
                 Settings.Default.Save();

@@ -50,7 +50,7 @@ namespace BackupSqlServer
         //Fechando a tela ...
         private void btnFechar_Click(object sender, System.EventArgs e)
         {
-            this.Close();
+            this.Dispose();
         }
 
         //Abrindo ou Carregando as informações que já foram salvas ...
@@ -90,7 +90,7 @@ namespace BackupSqlServer
             //Definindo se vai abrir ou fechar configurações de servidor ...
             if (VariaveisPublicas.FecharConfigurarServidor == "Fechar")
             {
-                this.Close();
+                this.Dispose();
                 return;
             }
 
@@ -271,7 +271,7 @@ namespace BackupSqlServer
                         ObjetoBackup.Dispose();
                         AppendLog("Fechando a tela automáticamente.");
             
-                        this.Close(); //Fechar a tela para que reabra com a etapa definida como Restauração
+                        this.Dispose(); //Fechar a tela para que reabra com a etapa definida como Restauração
                     }
 
                     // reabilita e finaliza UI
@@ -297,7 +297,7 @@ namespace BackupSqlServer
                             DialogResult result2 = MessageBox.Show("Deseja fechar essa tela agora?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                             if (result2 == DialogResult.Yes)
                             {
-                                this.Close(); //Fechar a tela para que reabra com a etapa definida como Restauração
+                                this.Dispose(); //Fechar a tela para que reabra com a etapa definida como Restauração
                             }
                             else
                             {
@@ -475,7 +475,7 @@ namespace BackupSqlServer
                 ObjetoBackup.Dispose();
                 AppendLog("Fechando a tela automáticamente.");
 
-                this.Close(); //Fechar a tela para que reabra com a etapa definida como Restauração
+                this.Dispose(); //Fechar a tela para que reabra com a etapa definida como Restauração
             }
 
             // reabilita e finaliza UI
@@ -500,7 +500,7 @@ namespace BackupSqlServer
                     DialogResult result2 = MessageBox.Show("Deseja fechar essa tela agora?", "", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (result2 == DialogResult.Yes)
                         {
-                        this.Close(); //Fechar a tela para que reabra com a etapa definida como Restauração
+                        this.Dispose(); //Fechar a tela para que reabra com a etapa definida como Restauração
                     }
                     else
                         {

@@ -63,6 +63,8 @@ namespace FormularioPersonalizado
                 return;
 
             VerificarRotulos();
+            ThemeColor.PrimaryColor = ControleDeEstoque.Properties.Settings.Default.corMenu;
+            ThemeColor.SecondaryColor = ControleDeEstoque.Properties.Settings.Default.corTitulo;
             corInicial();
             picLogo.Visible = ControleDeEstoque.Properties.Settings.Default.ocultaLogo != "oculto";
             lblSlogaPrincipal.Visible = ControleDeEstoque.Properties.Settings.Default.ocultaTitulo != "oculto";
@@ -280,6 +282,8 @@ namespace FormularioPersonalizado
             if (!TemPermissao("etiquetasDeCódigoDeBarrasToolStripMenuItem"))
                 return;
             var open = new ControleDeEstoque.frmCodigoBarras6_110();
+            foreach (DataRow p in new DALProduto(new DALConexao(StringConexao.StringDeConexao)).Localizar2("").Rows)
+                open.cbbar.Add(new ControleDeEstoque.cbbar { Codigo = p["pro_descricao"].ToString(), Produto = p["pro_nome"].ToString(), Valor = Convert.ToDecimal(p["pro_valorvenda"]) });
             lblTitle.Text = "Etiquetas de Código de Barras";
             open.ShowDialog();
             open.Dispose();

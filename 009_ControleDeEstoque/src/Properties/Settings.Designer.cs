@@ -308,5 +308,29 @@ namespace ControleDeEstoque.Properties {
                 this["rotCelular"] = value;
             }
         }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0, 80, 200")]
+        public global::System.Drawing.Color corMenu {
+            get {
+                return ((global::System.Drawing.Color)(this["corMenu"]));
+            }
+            set {
+                this["corMenu"] = value;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0, 60, 150")]
+        public global::System.Drawing.Color corTitulo {
+            get {
+                return ((global::System.Drawing.Color)(this["corTitulo"]));
+            }
+            set {
+                this["corTitulo"] = value;
+            }
+        }
     }
 }

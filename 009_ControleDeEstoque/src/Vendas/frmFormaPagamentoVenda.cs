@@ -11,7 +11,8 @@ namespace ControleDeEstoque
     /// Pagamento de uma venda à vista. O PDV preenche txtTotalCompra e lblNumeroVenda; o pagamento
     /// pode ser dividido em várias formas (ListaPagamentosVenda). Com OK, devolve em
     /// VariaveisPublicas a forma (TipoDePagamento, StrTipoPagto), o recebido, o desconto, o total a
-    /// pagar e o troco; o troco sai da última forma lançada, para o caixa receber só o total.
+    /// pagar e o troco (e os mesmos valores em texto para o comprovante, Cupom*); o troco sai da
+    /// última forma lançada, para o caixa receber só o total.
     /// </summary>
     public partial class frmFormaPagamentoVenda : Form
     {
@@ -108,6 +109,12 @@ namespace ControleDeEstoque
             VariaveisPublicas.Porcentagem = Valor(txtTotalCompra) > 0 ? Math.Round(Valor(txtDesconto) * 100 / Valor(txtTotalCompra), 2) : 0;
             VariaveisPublicas.TotalAPagar = totalAPagar;
             VariaveisPublicas.Troco = troco;
+            VariaveisPublicas.CupomTotalVista = Valor(txtTotalCompra).ToString("n2");
+            VariaveisPublicas.CupomDesconto = VariaveisPublicas.ValorDesconto.ToString("n2");
+            VariaveisPublicas.CupomPorcentagem = VariaveisPublicas.Porcentagem.ToString("n2");
+            VariaveisPublicas.CupomTotalRecebido = recebido.ToString("n2");
+            VariaveisPublicas.CupomTroco = troco.ToString("n2");
+            VariaveisPublicas.CupomTotalaPagar = totalAPagar.ToString("n2");
             VariaveisPublicas.StrStatuscx = "";
             this.DialogResult = DialogResult.OK;
         }

@@ -21,6 +21,19 @@ namespace BackupDriver
                 case "backup-local": acao = () => Clicar001(pasta, "btnEscolherLocalBackup", null); break;
                 case "restaurar-local": acao = () => Clicar001(pasta, "btnRestaurar", null); break;
                 case "restaurar-outro": acao = () => Clicar001("", "btnOutroBk", pasta); break;
+                case "restaurar-outro-apos-errada":
+                    // First a folder without the pair (the program's own), then the folder dialog
+                    // of the second click answered with FOLDER.
+                    acao = () => Clicar001("", "btnOutroBk", Application.StartupPath, 2);
+                    responder = f =>
+                    {
+                        if (f.GetType().Name != "DialogForm") return false;
+                        var frm = Application.OpenForms.OfType<NovoSistemaBackup.frmBackup>().Single();
+                        ((FolderBrowserDialog)typeof(NovoSistemaBackup.frmBackup).GetField("FolderBrowser", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(frm)).SelectedPath = pasta;
+                        Telas.Responder(f, DialogResult.OK);
+                        return true;
+                    };
+                    break;
                 case "resetar-local":
                     acao = () => Clicar001(pasta, "button1", null);
                     responder = f =>
@@ -50,7 +63,7 @@ namespace BackupDriver
         }
 
         /// <summary>Opens Backup.exe's screen with its backup folder set and clicks one button.</summary>
-        static void Clicar001(string pastaBackup, string botao, string outraPasta)
+        static void Clicar001(string pastaBackup, string botao, string outraPasta, int cliques = 1)
         {
             Type tipo = typeof(NovoSistemaBackup.frmBackup).Assembly.GetType("OSSystemBackup.Properties.Settings");
             object config = tipo.GetProperty("Default", BindingFlags.Static | BindingFlags.Public).GetValue(null);
@@ -61,7 +74,7 @@ namespace BackupDriver
             if (outraPasta != null) frm.PastaBackup = outraPasta;
             frm.Show();
             Application.DoEvents();
-            Telas.Controle<Button>(frm, botao).PerformClick();
+            for (int i = 0; i < cliques; i++) Telas.Controle<Button>(frm, botao).PerformClick();
             if (!frm.IsDisposed) frm.Dispose();
         }
     }
