@@ -561,8 +561,8 @@ namespace ControleDeEstoque
                 tabControl1.SelectedIndex = Ferramentas.VariaveisPublicas.OperacaoCobaia == "estorno" ? 4 : 0;
                 Ferramentas.VariaveisPublicas.OperacaoCobaia = "";
 
-                // Must come after the status check. It can dispose the form and return, so nothing
-                // after it may rely on the form still being alive.
+                // Must come after the status check. It can close the form and return, so nothing
+                // after it may rely on the form still being open.
                 ProcessarStatusPesquisa(sender, e);
                 calculaTotalServico();
                 calculaTotalPeca();
@@ -685,7 +685,7 @@ namespace ControleDeEstoque
             }
 
             // A value that matches no case runs no handler, so CodigoOS stays 0 and the form is
-            // disposed below.
+            // closed below.
             switch (Ferramentas.VariaveisPublicas.StatusPesquisa)
             {
                 case "ok":
@@ -694,7 +694,9 @@ namespace ControleDeEstoque
                 case "clone":
                     btnClone_Click(sender, e);
                     DefinirFocoNoCodigoOS();
-                    break;
+                    // The clone is unsaved, so CodigoOS stays 0: the screen stays open with it
+                    // (or blank, with no choice) instead of being closed below.
+                    return;
                 case "Aguardando Retirada":
                     Finalizada();
                     btnAlterar_Click(sender, e);
@@ -710,10 +712,10 @@ namespace ControleDeEstoque
             }
 
             // CodigoOS was zeroed on load. If the handler that ran did not set it again, there is
-            // no order to show, so the form is disposed instead of staying open empty.
+            // no order to show, so the form is closed instead of staying open empty.
             if (Ferramentas.VariaveisPublicas.CodigoOS == 0)
             {
-                this.Dispose();
+                this.Close();
                 return;
             }
 
@@ -754,10 +756,10 @@ namespace ControleDeEstoque
 
             if (Ferramentas.VariaveisPublicas.IntQuantidadeInicioOS == "fechartelaos")
             {
-                // Cleared before disposing so the next opening of the screen does not read the
+                // Cleared before closing so the next opening of the screen does not read the
                 // close request again.
                 Ferramentas.VariaveisPublicas.IntQuantidadeInicioOS = "";
-                this.Dispose();
+                this.Close();
                 return;
             }
 

@@ -47,6 +47,7 @@ namespace ControleDeEstoque
             this.txtNomeCli = new System.Windows.Forms.TextBox();
             this.picEditarCli = new System.Windows.Forms.PictureBox();
             this.btnBuscaCliente = new System.Windows.Forms.Button();
+            this.btnCadCli = new System.Windows.Forms.Button();
             this.lblClient = new System.Windows.Forms.Label();
             this.label24 = new System.Windows.Forms.Label();
             this.Ajuda01 = new System.Windows.Forms.PictureBox();
@@ -945,6 +946,7 @@ namespace ControleDeEstoque
             this.gbx02.Controls.Add(this.txtNomeCli);
             this.gbx02.Controls.Add(this.picEditarCli);
             this.gbx02.Controls.Add(this.btnBuscaCliente);
+            this.gbx02.Controls.Add(this.btnCadCli);
             this.gbx02.Controls.Add(this.lblClient);
             this.gbx02.Controls.Add(this.label24);
             this.gbx02.Controls.Add(this.Ajuda01);
@@ -983,7 +985,7 @@ namespace ControleDeEstoque
             this.txtNomeCli.Location = new System.Drawing.Point(127, 30);
             this.txtNomeCli.MaxLength = 80;
             this.txtNomeCli.Name = "txtNomeCli";
-            this.txtNomeCli.Size = new System.Drawing.Size(319, 22);
+            this.txtNomeCli.Size = new System.Drawing.Size(287, 22);
             this.txtNomeCli.TabIndex = 1;
             this.txtNomeCli.Enter += new System.EventHandler(this.txtNomeCli_Enter);
             this.txtNomeCli.Leave += new System.EventHandler(this.txtNomeCli_Leave);
@@ -1013,7 +1015,7 @@ namespace ControleDeEstoque
             this.btnBuscaCliente.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnBuscaCliente.ForeColor = System.Drawing.Color.White;
             this.btnBuscaCliente.Image = ((System.Drawing.Image)(ControleDeEstoque.Properties.Resources.lupa_25e));
-            this.btnBuscaCliente.Location = new System.Drawing.Point(448, 28);
+            this.btnBuscaCliente.Location = new System.Drawing.Point(416, 28);
             this.btnBuscaCliente.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
             this.btnBuscaCliente.Name = "btnBuscaCliente";
             this.btnBuscaCliente.Size = new System.Drawing.Size(30, 25);
@@ -1022,6 +1024,26 @@ namespace ControleDeEstoque
             this.toolTip1.SetToolTip(this.btnBuscaCliente, "Localize um Cliente Cadastrado ...");
             this.btnBuscaCliente.UseVisualStyleBackColor = false;
             this.btnBuscaCliente.Click += new System.EventHandler(this.btnBuscaCliente_Click);
+            // 
+            // btnCadCli
+            // 
+            this.btnCadCli.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(40)))), ((int)(((byte)(40)))), ((int)(((byte)(60)))));
+            this.btnCadCli.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btnCadCli.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnCadCli.FlatAppearance.MouseOverBackColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(150)))), ((int)(((byte)(136)))));
+            this.btnCadCli.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnCadCli.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btnCadCli.ForeColor = System.Drawing.Color.White;
+            this.btnCadCli.Location = new System.Drawing.Point(448, 28);
+            this.btnCadCli.Margin = new System.Windows.Forms.Padding(2, 3, 2, 3);
+            this.btnCadCli.Name = "btnCadCli";
+            this.btnCadCli.Size = new System.Drawing.Size(30, 25);
+            this.btnCadCli.TabIndex = 1;
+            this.btnCadCli.TabStop = false;
+            this.btnCadCli.Text = "+";
+            this.toolTip1.SetToolTip(this.btnCadCli, "Cadastrar um novo Cliente ...");
+            this.btnCadCli.UseVisualStyleBackColor = false;
+            this.btnCadCli.Click += new System.EventHandler(this.btnCadCli_Click);
             // 
             // lblClient
             // 

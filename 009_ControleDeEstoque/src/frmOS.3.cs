@@ -385,7 +385,7 @@ namespace ControleDeEstoque
 
         /// <summary>
         /// Closes the order screen. If there are unsaved changes it first asks whether to save.
-        /// Every path clears the shared Status and CodigoOS and disposes the form.
+        /// Every path clears the shared Status and CodigoOS and closes the form.
         /// </summary>
         private void btnFechar_Click(object sender, EventArgs e)
         {
@@ -418,14 +418,14 @@ namespace ControleDeEstoque
                             VariaveisPublicas.Status = "";
                             VariaveisPublicas.CodigoOS = 0;
                             operacao = "";
-                            this.Dispose();
+                            this.Close();
                         }
                         else
                         {
                             VariaveisPublicas.Status = "";
                             VariaveisPublicas.CodigoOS = 0;
                             operacao = "";
-                            this.Dispose();
+                            this.Close();
                         }
                     }
                     else
@@ -433,7 +433,7 @@ namespace ControleDeEstoque
                         VariaveisPublicas.Status = "";
                         VariaveisPublicas.CodigoOS = 0;
                         operacao = "";
-                        this.Dispose();
+                        this.Close();
                     }
                 }
 
@@ -455,14 +455,14 @@ namespace ControleDeEstoque
                             VariaveisPublicas.Status = "";
                             VariaveisPublicas.CodigoOS = 0;
                             operacao = "";
-                            this.Dispose();
+                            this.Close();
                         }
                         else
                         {
                             VariaveisPublicas.Status = "";
                             VariaveisPublicas.CodigoOS = 0;
                             operacao = "";
-                            this.Dispose();
+                            this.Close();
                         }
                     }
                     else
@@ -470,7 +470,7 @@ namespace ControleDeEstoque
                         VariaveisPublicas.Status = "";
                         VariaveisPublicas.CodigoOS = 0;
                         operacao = "";
-                        this.Dispose();
+                        this.Close();
                     }
                 }
             }
@@ -479,7 +479,7 @@ namespace ControleDeEstoque
                 VariaveisPublicas.Status = "";
                 VariaveisPublicas.CodigoOS = 0;
                 operacao = "";
-                this.Dispose();
+                this.Close();
             }
 
             // Resets the flags so that the next order opened does not inherit "already saved" or
@@ -901,7 +901,7 @@ namespace ControleDeEstoque
                             DateTime dataSoma = data1.AddDays((double)Convert.ToInt32(txtGarantia.Text));
                             // The expiry is written into the dtValidadeGarantia picker, and the
                             // comparison below reads the picker value rather than dataSoma.
-                            dtValidadeGarantia.Text = dataSoma.ToString();
+                            dtValidadeGarantia.Value = dataSoma;
 
                             DateTime ds1 = new DateTime(dtValidadeGarantia.Value.Year, dtValidadeGarantia.Value.Month, dtValidadeGarantia.Value.Day);
 

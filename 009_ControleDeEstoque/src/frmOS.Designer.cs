@@ -29,6 +29,7 @@ namespace ControleDeEstoque
                 Modelo.ModeloOS objModeloos = objBLLOs.CarregaModeloOS(frmPesqOSem.codigo);
 
                 txtCodOS.Text = objModeloos.OsCodigo.ToString();
+                Ferramentas.VariaveisPublicas.CodigoOS = frmPesqOSem.codigo;
                 dtEntrada.Value = objModeloos.OsDataentrada;
                 txtCelularCli.Text = objModeloos.OsCelularcli;
                 urlPronta = objModeloos.OsLinkwhatsApp;

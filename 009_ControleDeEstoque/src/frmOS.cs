@@ -195,6 +195,7 @@ namespace ControleDeEstoque
         private PictureBox pictureBox1;
         private Label label7;
         private Button btnBuscaCliente;
+        private Button btnCadCli;
         private Label label2;
         private GroupBox gbx01;
         private GroupBox gbx08;

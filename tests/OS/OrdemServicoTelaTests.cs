@@ -96,6 +96,20 @@ namespace ControleDeEstoque.Tests.OS
             return tela;
         }
 
+        /// <summary>Opens the screen as the menu does in a mode ("pendente", "clone"), choosing in its search the OS by its client.</summary>
+        private frmOS AbrirEm(string modo, int os)
+        {
+            string cliente = Convert.ToString(Escalar("select c.cli_nome from tblOS o inner join cliente c on c.cli_cod = o.cli_cod where o.os_codigo = @p0", os));
+            VariaveisPublicas.StatusPesquisa = modo;
+            var tela = new frmOS();
+            Responder(() => { tela.Show(); Application.DoEvents(); }, dialogo: f =>
+            {
+                Digitar(f, "txtValorPesquisado", cliente);
+                Clicar(f, "btnAplicar_Click");
+            });
+            return tela;
+        }
+
         private int NovaPeca(decimal estoque)
         {
             return Convert.ToInt32(Escalar("insert into produto (pro_nome, pro_qtde, pro_valorpago, pro_valorvenda, umed_cod, cat_cod, scat_cod) values (@p0, @p1, 5, 12.5, 1, 1, 1); select @@IDENTITY;", Unico("Peça"), estoque));
@@ -375,27 +389,50 @@ namespace ControleDeEstoque.Tests.OS
         }
 
         [Fact]
+        public void Pendentes_OSEscolhida_AbreEGravaAAlteracao()
+        {
+            int os;
+            using (frmOS tela = Abrir()) os = Gravar(tela);
+            using (frmOS tela = AbrirEm("pendente", os))
+            {
+                Assert.True(tela.Visible);
+                Assert.Equal(os.ToString(), Campo<Control>(tela, "txtCodOS").Text);
+                Texto(tela, "txtDescriDefeito", "Tela quebrada");
+                Responder(() => Clicar(tela, "btnSalvar_Click"));
+            }
+            Assert.Equal("Tela quebrada", Coluna("os_descricao", os));
+        }
+
+        [Fact]
         public void Clonar_CopiaParaUmaOSNova()
+        {
+            int os;
+            using (frmOS tela = Abrir()) os = Gravar(tela);
+            int cliente = Convert.ToInt32(Coluna("cli_cod", os));
+            using (frmOS tela = AbrirEm("clone", os))
+            {
+                Assert.True(tela.Visible);
+                Assert.Equal("<Aut.>", Campo<Control>(tela, "txtCodOS").Text);
+                Responder(() => Clicar(tela, "btnSalvar_Click"));
+            }
+            int copia = Convert.ToInt32(Escalar("select max(os_codigo) from tblOS where cli_cod = @p0", cliente));
+            Assert.NotEqual(os, copia);
+            Assert.Equal("Não liga", Coluna("os_descricao", copia));
+            Assert.Equal("Troca de tela", Coluna("os_serv1", copia));
+        }
+
+        [Fact]
+        public void OSFaturada_Reaberta_MostraOVencimentoDaGarantia()
         {
             using (frmOS tela = Abrir())
             {
                 int os = Gravar(tela);
-                int cliente = Convert.ToInt32(Coluna("cli_cod", os));
-                VariaveisPublicas.StatusPesquisa = "clone";
-                Responder(() => Clicar(tela, "btnClone_Click"), dialogo: f =>
-                {
-                    Digitar(f, "txtValorPesquisado", Convert.ToString(Escalar("select cli_nome from cliente where cli_cod = @p0", cliente)));
-                    Clicar(f, "btnAplicar_Click");
-                });
-                VariaveisPublicas.StatusPesquisa = "";
-                Assert.Equal("<Aut.>", Campo<Control>(tela, "txtCodOS").Text);
+                Carregar(tela, os);
+                Finalizar(tela);
 
-                Responder(() => Clicar(tela, "btnSalvar_Click"));
+                Carregar(tela, os);
 
-                int copia = Convert.ToInt32(Escalar("select max(os_codigo) from tblOS where cli_cod = @p0", cliente));
-                Assert.NotEqual(os, copia);
-                Assert.Equal("Não liga", Coluna("os_descricao", copia));
-                Assert.Equal("Troca de tela", Coluna("os_serv1", copia));
+                Assert.Equal("Garantia Vence em " + DateTime.Today.AddDays(90).ToString("dd/MM/yyyy"), Campo<Control>(tela, "lblMostrarStatusGarantia").Text);
             }
         }
 

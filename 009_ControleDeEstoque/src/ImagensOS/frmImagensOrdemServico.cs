@@ -14,10 +14,10 @@ namespace ControleDeEstoque.ImagensOS
     {
         private int indiceAtual = 0;
         /// <summary>
-        /// Appended directly to Application.StartupPath, hence the leading and trailing
-        /// backslashes.
+        /// Joined to Application.StartupPath with Path.Combine, so the path handed to GDI+
+        /// (Image.Save, Image.FromFile) has the separator of the system.
         /// </summary>
-        private string pastaImagemPadrao = "\\ImagensOS\\";
+        private string pastaImagemPadrao = "ImagensOS";
         private string caminhoPastaImagemOS;
         private List<string> listaImagens = new List<string>();
         
@@ -44,7 +44,7 @@ namespace ControleDeEstoque.ImagensOS
                  // Records the default folder under the program directory. caminhoPastaImagemOS is
                  // not changed here; Load reads the stored location again.
                  Local_ImagensOS gObj=new Local_ImagensOS();
-                 gObj.Gravar(Application.StartupPath + pastaImagemPadrao);
+                 gObj.Gravar(Path.Combine(Application.StartupPath, pastaImagemPadrao));
             }
          
         }
