@@ -5,8 +5,8 @@ namespace ControleDeEstoque
         partial void AbrirMenuPrincipal()
         {
             var menu = new FormularioPersonalizado.FormMainMenu();
-            menu.ShowDialog();
-            menu.Dispose();
+            menu.FormClosed += (s, a) => Close();
+            menu.Show();
         }
     }
 }

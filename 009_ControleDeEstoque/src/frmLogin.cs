@@ -63,7 +63,6 @@ namespace ControleDeEstoque
 
             Hide();
             AbrirMenuPrincipal();
-            Close();
         }
 
         // Implementado em frmLogin.MenuPrincipal.cs, que entra no build junto com FormMainMenu.

@@ -20,10 +20,11 @@ namespace ControleDeEstoque
         {
             timerSplash.Stop();
             Hide();
+            // Sem ShowDialog: no Mono, Application.Exit dentro de um laço modal deixa o programa
+            // rodando. Fechar o login (ou, depois dele, a tela principal) encerra o programa.
             var login = new frmLogin();
-            login.ShowDialog();
-            login.Dispose();
-            Close();
+            login.FormClosed += (s, a) => Close();
+            login.Show();
         }
     }
 }

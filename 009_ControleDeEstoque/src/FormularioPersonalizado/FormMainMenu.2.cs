@@ -312,7 +312,9 @@ namespace FormularioPersonalizado
 
         private void menuSair_Click(object sender, EventArgs e)
         {
-            Application.Exit();
+            // Close, not Application.Exit: under Mono the exit question that FormClosing shows
+            // during Application.Exit leaves the program running. FormClosed then exits.
+            Close();
         }
 
         #endregion "INFORMAÇÕES DE USUÁRIO"
