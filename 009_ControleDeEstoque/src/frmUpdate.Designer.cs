@@ -110,8 +110,6 @@ namespace ControleDeEstoque
             this.Name = "frmUpdate";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = ":: Atualização | OS System ::";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmUpdate_FormClosing);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frmUpdate_FormClosed);
             this.Load += new System.EventHandler(this.frmUpdate_Load);
             this.ResumeLayout(false);
 

@@ -165,16 +165,6 @@ namespace ControleDeEstoque
             }
         }
 
-        private void frmUpdate_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            this.Dispose();
-        }
-
-        private void frmUpdate_FormClosed(object sender, FormClosedEventArgs e)
-        {
-            this.Dispose();
-        }
-
         private void bw_VerificaUpdate_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
             try
@@ -189,7 +179,7 @@ namespace ControleDeEstoque
                                             "",
                                             MessageBoxButtons.OK,
                                             MessageBoxIcon.Asterisk);
-                this.Dispose();
+                this.Invoke((Action)this.Close);
             }
         }
 

@@ -66,6 +66,12 @@ namespace ControleDeEstoque.Tests.Backup
         }
 
         [Fact]
+        public void BotaoFechar_EncerraOPrograma()
+        {
+            p.Rodar("fechar-local");
+        }
+
+        [Fact]
         public void Reset_ConfirmadoComDeletarDados_VoltaAoBancoLimpo()
         {
             using (var s = p.Iniciar(p.Sub("dados_default"))) s.Escalar("select 1");

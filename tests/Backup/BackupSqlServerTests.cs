@@ -72,6 +72,17 @@ namespace ControleDeEstoque.Tests.Backup
             Assert.Contains("tela: frmConfigurarServidor", p.Rodar("sql"));
         }
 
+        [Fact]
+        public void FecharAJanela_EhRecusadoEOBotaoFecharEncerra()
+        {
+            using (p.Iniciar(p.Sub("dados"), "BKFECHAR"))
+            {
+                p.Conf("ConfCon.dll", "127.0.0.1", "BKFECHAR", "BD_OS", "sa", "teste");
+
+                Assert.Contains("aberta: True", p.Rodar("fechar-sql"));
+            }
+        }
+
         /// <summary>Records the reports at once (Progress&lt;T&gt; would post them to a thread pool).</summary>
         sealed class Progresso : IProgress<int>
         {

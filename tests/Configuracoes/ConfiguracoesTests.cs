@@ -193,8 +193,10 @@ namespace ControleDeEstoque.Tests.Configuracoes
             relogio.Start();
             try
             {
+                // As the menu's "Atualizar Sistema" opens it.
                 var tela = new frmUpdate();
-                tela.GetType().GetMethod("frmUpdate_Load", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tela, new object[] { tela, EventArgs.Empty });
+                tela.ShowDialog();
+                tela.Dispose();
             }
             finally { relogio.Stop(); relogio.Dispose(); }
             return textos;

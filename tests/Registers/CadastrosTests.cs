@@ -168,6 +168,10 @@ namespace ControleDeEstoque.Tests.Registers
             using (var tela = new frmCadastroItensCheckList())
             {
                 tela.Show();
+                // The blank equipment (row 1, for an OS without equipment) is refused with a message.
+                ((ComboBox)Membro(tela, "cbEquipamento")).SelectedValue = 1;
+                Assert.Equal(1, Gravar(tela, t => Texto(t, "txtNome", item)));
+                Assert.Equal(0, Contar("tblItensCheck2", "Nome", item));
                 ((ComboBox)Membro(tela, "cbEquipamento")).SelectedValue = equiCod;
                 Assert.Equal(0, Gravar(tela, t => Texto(t, "txtNome", item)));
                 Assert.Equal(1, Gravar(tela, t => Texto(t, "txtNome", item)));

@@ -241,7 +241,6 @@ namespace NovoSistemaBackup
             this.Name = "frmBackup";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Tela de backup ou restauração do banco de dados Local....";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmBackup_FormClosing);
             this.Load += new System.EventHandler(this.frmBackup_Load);
             this.GroupBox1.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -815,12 +815,5 @@ namespace NovoSistemaBackup
         {
             Application.Exit();
         }
-
-        private void frmBackup_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            // The form has no control box, so this and button2 are the ways out, and closing it
-            // ends the whole application.
-            Application.Exit();
-        }
     }
 }

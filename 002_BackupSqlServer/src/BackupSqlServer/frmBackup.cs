@@ -578,14 +578,12 @@ namespace BackupSqlServer
         {
             if (VariaveisPublicas.FecharConfigurarServidor == "Fechar")
             {
-                Application.Exit(); //Fecha o sistema quando vier de configurar servidor (ou seja, 1ª vez que o cliente usar o programa do Backup) ...
+                //Fecha o sistema quando vier de configurar servidor (ou seja, 1ª vez que o cliente usar o programa do Backup): esta é a tela principal, fechá-la encerra o programa ...
             }
             else
             {
                 e.Cancel = true;
             }
-
-            Application.Exit();
         }
 
         private void checkBox1_CheckedChanged(object sender, EventArgs e)

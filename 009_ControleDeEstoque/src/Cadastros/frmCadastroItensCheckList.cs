@@ -50,7 +50,7 @@ namespace ControleDeEstoque
 
         protected override string Valida()
         {
-            if (Equipamento() == 0) return "Selecione o equipamento!...";
+            if (Equipamento() == 0 || cbEquipamento.Text.Trim() == "") return "Selecione o equipamento!...";
             if (txtNome.Text.Trim() == "") return "Informe o nome do item!...";
             return "";
         }

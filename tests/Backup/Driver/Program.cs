@@ -56,10 +56,31 @@ namespace BackupDriver
                         return true;
                     };
                     break;
+                case "fechar-local":
+                    // Backup.exe as its Main starts it, left with its close button.
+                    acao = () => Rodar(new NovoSistemaBackup.frmBackup(), f => Telas.Controle<Button>(f, "button2").PerformClick());
+                    break;
+                case "fechar-sql":
+                    // The SQL Server program's screen closed as its window's close does (it refuses),
+                    // then left with its close button.
+                    acao = () => Rodar(new BackupSqlServer.frmBackup(), f =>
+                    {
+                        f.Close();
+                        Console.WriteLine("aberta: " + (f.Visible && !f.IsDisposed));
+                        Telas.Controle<Button>(f, "btnFechar").PerformClick();
+                    });
+                    break;
                 default: throw new ArgumentException(job);
             }
             foreach (string tela in Telas.Rodar(acao, responder)) Console.WriteLine("tela: " + tela);
             return 0;
+        }
+
+        /// <summary>Runs the screen as a program's Main does and, once shown, does <paramref name="fechar"/>.</summary>
+        static void Rodar(Form frm, Action<Form> fechar)
+        {
+            frm.Shown += (s, e) => frm.BeginInvoke(fechar, frm);
+            Application.Run(frm);
         }
 
         /// <summary>Opens Backup.exe's screen with its backup folder set and clicks one button.</summary>
