@@ -32,35 +32,20 @@ namespace ControleDeEstoque.Tests.Backup
             using (var s = p.Iniciar(backup)) Assert.Equal("Cliente Backup Local", Nome(s));
         }
 
-        [Fact]
-        public void RestaurarUltimoBackup_DevolveALinhaAlteradaDepois()
+        /// <summary>
+        /// The last backup, another folder, and another folder after one without the pair (the
+        /// program's own; the folder dialog of the second click is answered with the backup).
+        /// </summary>
+        [Theory]
+        [InlineData("restaurar-local")]
+        [InlineData("restaurar-outro")]
+        [InlineData("restaurar-outro-apos-errada")]
+        public void Restaurar_DevolveALinhaAlteradaDepoisDoBackup(string job)
         {
             p.Rodar("backup-local", backup);
             using (var s = p.Iniciar(dados)) s.Escalar("update cliente set cli_nome = 'Alterado' where cli_cel = '1'");
 
-            p.Rodar("restaurar-local", backup);
-
-            using (var s = p.Iniciar(dados)) Assert.Equal("Cliente Backup Local", Nome(s));
-        }
-
-        [Fact]
-        public void RestaurarOutroBackup_UsaAPastaEscolhida()
-        {
-            p.Rodar("backup-local", backup);
-            using (var s = p.Iniciar(dados)) s.Escalar("update cliente set cli_nome = 'Alterado' where cli_cel = '1'");
-
-            p.Rodar("restaurar-outro", backup);
-
-            using (var s = p.Iniciar(dados)) Assert.Equal("Cliente Backup Local", Nome(s));
-        }
-
-        [Fact]
-        public void RestaurarOutroBackup_DepoisDeUmaPastaSemOBanco_PedeOutraERestaura()
-        {
-            p.Rodar("backup-local", backup);
-            using (var s = p.Iniciar(dados)) s.Escalar("update cliente set cli_nome = 'Alterado' where cli_cel = '1'");
-
-            p.Rodar("restaurar-outro-apos-errada", backup);
+            p.Rodar(job, backup);
 
             using (var s = p.Iniciar(dados)) Assert.Equal("Cliente Backup Local", Nome(s));
         }
