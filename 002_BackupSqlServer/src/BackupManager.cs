@@ -18,9 +18,9 @@ public class BackupManager : IDisposable
     {
         _connectionString = connectionString;
         _connection = new SqlConnection(_connectionString);
-        // Without this, a server error with low severity would throw and end the command; with it,
-        // such errors arrive as InfoMessage events like the STATS lines.
-        _connection.FireInfoMessageEventOnUserErrors = true;
+        // Left off so a server error of severity 16 or lower throws and ends the command; the STATS
+        // lines still arrive as InfoMessage events.
+        _connection.FireInfoMessageEventOnUserErrors = false;
     }
 
     public async Task<bool> TestConnectionAsync()
@@ -139,10 +139,18 @@ public class BackupManager : IDisposable
             using (var cmd = _connection.CreateCommand())
             {
                 cmd.CommandTimeout = 0;
-                // All three statements go in one batch so MULTI_USER runs right after the restore
-                // on the same connection.
-                cmd.CommandText = setSingle + restoreSql + setMulti;
-                await cmd.ExecuteNonQueryAsync(cancellationToken);
+                // MULTI_USER runs as its own batch right after the restore on the same connection,
+                // also when the restore fails or is cancelled.
+                cmd.CommandText = setSingle + restoreSql;
+                try
+                {
+                    await cmd.ExecuteNonQueryAsync(cancellationToken);
+                }
+                finally
+                {
+                    cmd.CommandText = setMulti;
+                    await cmd.ExecuteNonQueryAsync(CancellationToken.None);
+                }
             }
         }
         finally

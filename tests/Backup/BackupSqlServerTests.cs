@@ -55,6 +55,9 @@ namespace ControleDeEstoque.Tests.Backup
                     m.BackupDatabaseAsync("BD_OS", arquivo, new Progresso(progresso)).GetAwaiter().GetResult();
                 Assert.True(File.Exists(arquivo));
                 Assert.Contains(100, progresso);
+                // A folder that does not exist is refused by the server, and the call fails with it.
+                using (var m = new BackupManager(master))
+                    Assert.Throws<System.Data.SqlClient.SqlException>(() => m.BackupDatabaseAsync("BD_OS", Path.Combine(p.Pasta, "nao-existe", "x.bak"), null).GetAwaiter().GetResult());
 
                 s.Escalar("update cliente set cli_nome = 'Depois do backup' where cli_cel = '3'");
                 using (var m = new BackupManager(master))
