@@ -431,6 +431,8 @@ namespace BackupSqlServer
                 AppendLog(string.Format("Progresso: {0}%", p));
             });
 
+            try
+            {
             using (var manager = new BackupManager(connString))
             {
                 var sw = Stopwatch.StartNew();
@@ -463,6 +465,20 @@ namespace BackupSqlServer
                 }
 
                 sw.Stop();
+            }
+            }
+            catch (Exception ex)
+            {
+                AppendLog("Algo deu errado.");
+                MessageBox.Show("Restauração não realizada.", "Erro: " + ex.Message, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                btnRestaurar.Enabled = true;
+                btnBackup.Enabled = true;
+                btnPasta.Enabled = true;
+                checkBox1.Enabled = true;
+                btnQuantidade.Enabled = true;
+                lblLimpar.Enabled = true;
+                progressBar.Value = 0;
+                return;
             }
 
             AppendLog("Restauração finalizada com sucesso.");
