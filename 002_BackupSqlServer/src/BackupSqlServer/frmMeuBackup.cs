@@ -26,7 +26,7 @@ namespace BackupSqlServer
         string PastaImagensNoSistema; // Caminho fixo e segura no sistema para salvar as imagens de cada OS em caso de problemas, ou na 1ª instalação do sistema.
 
         private string destinoPasta;
-        private int qtdBackupInt;
+        private int qtdBackupInt = 20;
         private string origemPasta;
 
         string qtdBackupString = "20";
