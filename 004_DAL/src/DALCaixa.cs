@@ -640,10 +640,13 @@ namespace DAL
         {
             DataTable tabela = new DataTable();
 
-            // Matches IdCaixa by substring and limits the rows by a date range. Rows are left out
-            // when their type or user has no match in the joined tables.
+            // Matches IdCaixa by substring and limits the rows by a date range, here the full range
+            // of the datetime type. Rows are left out when their type or user has no match in the
+            // joined tables.
             SqlDataAdapter da = new SqlDataAdapter("select cx.IdCaixa, cx.Data, tes.Descricao, cx.ValorEntrada, cx.ValorSaida, cx.TipoValor, cx.Situacao, u.Usuario, cx.os_codigo, cx.ven_cod, cx.san_cod from caixa cx inner join tipoES tes on cx.id_tipoES= tes.Id_tipoES inner join tblUsuarios u on cx.user_cod = u.Id where cx.IdCaixa like '%' + @valor + '%' AND cx.Data between @dtInicio And @dtFim2 ORDER BY Data", conexao.StringConexao);
             da.SelectCommand.Parameters.AddWithValue("@valor", valor ?? string.Empty);
+            da.SelectCommand.Parameters.Add("@dtInicio", SqlDbType.DateTime).Value = System.Data.SqlTypes.SqlDateTime.MinValue.Value;
+            da.SelectCommand.Parameters.Add("@dtFim2", SqlDbType.DateTime).Value = System.Data.SqlTypes.SqlDateTime.MaxValue.Value;
             da.Fill(tabela);
 
             return tabela;
@@ -718,9 +721,9 @@ namespace DAL
                 ObjCx.IdTipoES = Convert.ToInt32(reader["id_tipoES"]);
                 // A null link column reads back as 0, the same rule as in the transactional
                 // overload.
-                ObjCx.SanCod = Convert.ToInt32(reader["san_cod"]);
-                ObjCx.VenCod = Convert.ToInt32(reader["ven_cod"]);
-                ObjCx.OsCodigo = Convert.ToInt32(reader["os_codigo"]);
+                ObjCx.SanCod = reader["san_cod"] == DBNull.Value ? 0 : Convert.ToInt32(reader["san_cod"]);
+                ObjCx.VenCod = reader["ven_cod"] == DBNull.Value ? 0 : Convert.ToInt32(reader["ven_cod"]);
+                ObjCx.OsCodigo = reader["os_codigo"] == DBNull.Value ? 0 : Convert.ToInt32(reader["os_codigo"]);
             }
 
             conexao.DesConectar();
@@ -765,11 +768,11 @@ namespace DAL
                 ObjCx.Situacao = Convert.ToString(reader["Situacao"]);
                 ObjCx.UserCod = Convert.ToInt32(reader["user_cod"]);
                 ObjCx.IdTipoES = Convert.ToInt32(reader["id_tipoES"]);
-                // Convert.ToInt32 on DBNull returns 0, so a null san_cod, ven_cod or os_codigo
+                // A DBNull value is checked first, so a null san_cod, ven_cod or os_codigo
                 // comes back as 0.
-                ObjCx.SanCod = Convert.ToInt32(reader["san_cod"]);
-                ObjCx.VenCod = Convert.ToInt32(reader["ven_cod"]);
-                ObjCx.OsCodigo = Convert.ToInt32(reader["os_codigo"]);
+                ObjCx.SanCod = reader["san_cod"] == DBNull.Value ? 0 : Convert.ToInt32(reader["san_cod"]);
+                ObjCx.VenCod = reader["ven_cod"] == DBNull.Value ? 0 : Convert.ToInt32(reader["ven_cod"]);
+                ObjCx.OsCodigo = reader["os_codigo"] == DBNull.Value ? 0 : Convert.ToInt32(reader["os_codigo"]);
             }
             reader.Close();
 
