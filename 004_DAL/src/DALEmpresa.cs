@@ -403,14 +403,14 @@ namespace DAL
                 this.conexao.Conectar();
                 SqlDataReader dr = cmd.ExecuteReader();
 
-                // A NULL logo or any other read error lands in the empty catch below, so the
-                // caller gets the rows read so far, possibly none, with no error.
+                // A NULL logo is returned as null; any other read error is passed on to the
+                // caller.
                 while (dr.Read())
                 {
                     list.Add(new CabecalhoRelatorio()
                     {
                         EmpresaCod  = (int)dr["empresa_cod"],
-                        EmpresaLogo = (Byte[])dr["empresa_logo"],
+                        EmpresaLogo = dr["empresa_logo"] == DBNull.Value ? null : (Byte[])dr["empresa_logo"],
                         EmpresaSlogan  = dr["empresa_slogan"].ToString(),
                         EmpresaDescricao = dr["empresa_descricao"].ToString(),
                         EmpresaCnpj = dr["empresa_cnpj"].ToString(),
@@ -432,8 +432,10 @@ namespace DAL
                     });
                 }
             }
-            catch {
-          }
+            catch (Exception ex)
+            {
+                throw new Exception(ex.Message);
+            }
             finally
             {
                 this.conexao.DesConectar();

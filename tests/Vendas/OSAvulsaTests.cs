@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using ControleDeEstoque.Tests.Support;
 using Microsoft.Reporting.WinForms;
@@ -63,6 +64,8 @@ namespace ControleDeEstoque.Tests.Vendas
                 var servicos = (List<OrcamentoVendaTemp>)relatorio.DataSources[0].Value;
                 Assert.Equal("DataSet1", relatorio.DataSources[0].Name);
                 Assert.Equal("Troca de tela", Assert.Single(servicos).Produto);
+                // The header is company 1, whose logo is NULL in a new database.
+                Assert.Single((List<DAL.CabecalhoRelatorio>)relatorio.DataSources.Single(d => d.Name == "CabecalhoDS").Value);
             }
             os.Dispose();
         }
