@@ -80,9 +80,9 @@ namespace DAL
             cmd.Parameters.AddWithValue("@equi_cod", modelo.UsuID);
             cmd.Parameters.AddWithValue("@equi_nome", modelo.UsuNome);
             conexao.Conectar();
-            // An UPDATE returns no result set, so ExecuteScalar yields null, Convert.ToInt32(null)
-            // gives 0, and UsuID is overwritten with 0 after the call.
-            modelo.UsuID = Convert.ToInt32(cmd.ExecuteScalar());
+            // An UPDATE returns no result set, so it is run with ExecuteNonQuery and UsuID
+            // keeps its value after the call.
+            cmd.ExecuteNonQuery();
           }
           catch (Exception ex)
           {
