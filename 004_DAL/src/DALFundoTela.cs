@@ -167,8 +167,8 @@ namespace DAL
         {
             DataTable dt = new DataTable();
             // This uses its own connection built from the string, so the shared connection's state
-            // does not matter. The join pairs fundo_cod with the user Id, not user_cod.
-            SqlDataAdapter da = new SqlDataAdapter("select f.fundo_cod, f.fundo_imagem, f.user_cod, u.Id, u.Nome from tblFundoTela f inner join tblUsuarios u on f.fundo_cod = u.Id where fundo_imagem like @valor", conexao.StringConexao);
+            // does not matter. The join pairs user_cod with the user Id.
+            SqlDataAdapter da = new SqlDataAdapter("select f.fundo_cod, f.fundo_imagem, f.user_cod, u.Id, u.Nome from tblFundoTela f inner join tblUsuarios u on f.user_cod = u.Id where fundo_imagem like @valor", conexao.StringConexao);
             da.SelectCommand.Parameters.AddWithValue("@valor", "%" + valor + "%");
             da.Fill(dt);
             return dt;
@@ -184,7 +184,7 @@ namespace DAL
             DataTable dt = new DataTable();
             // codigo is passed as a string parameter, so the server has to convert it to compare
             // with fundo_cod.
-            SqlDataAdapter da = new SqlDataAdapter("select f.fundo_cod, f.fundo_imagem, f.user_cod, u.Id, u.Nome from tblFundoTela f inner join tblUsuarios u on f.fundo_cod = u.Id where f.fundo_cod=@codigo", conexao.StringConexao);
+            SqlDataAdapter da = new SqlDataAdapter("select f.fundo_cod, f.fundo_imagem, f.user_cod, u.Id, u.Nome from tblFundoTela f inner join tblUsuarios u on f.user_cod = u.Id where f.fundo_cod=@codigo", conexao.StringConexao);
             da.SelectCommand.Parameters.AddWithValue("@codigo", codigo);
             da.Fill(dt);
             return dt;
