@@ -116,12 +116,13 @@ namespace DAL
 
 
         /// <summary>
-        /// The codigo argument is unused. Every item name is returned.
+        /// Returns the name of the item whose Id matches codigo.
         /// </summary>
         public DataTable LocalizarCodigo(string codigo)
         {
             DataTable dt = new DataTable();
-            SqlDataAdapter da = new SqlDataAdapter("select Nome from tblItensCheck2", conexao.StringConexao);
+            SqlDataAdapter da = new SqlDataAdapter("select Nome from tblItensCheck2 where Id = @codigo", conexao.StringConexao);
+            da.SelectCommand.Parameters.AddWithValue("@codigo", codigo);
             da.Fill(dt);
             return dt;
         }
