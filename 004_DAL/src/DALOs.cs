@@ -1694,10 +1694,13 @@ namespace DAL
                 conexao.Conectar();
                 if (cmd.ExecuteReader().HasRows)
                 {
-                    // Like existe, existeOS is only set to true here. A later call for a code that
-                    // does not exist returns the flag left by an earlier call on the same
-                    // instance.
+                    // existeOS is set on every successful query, so each call reports only the
+                    // code it was given.
                     existeOS = true;
+                }
+                else
+                {
+                    existeOS = false;
                 }
 
             }
