@@ -159,8 +159,10 @@ namespace DAL
                 Comando.Parameters.Add("@pve_datapagto", SqlDbType.Date);
                 Comando.Parameters.Add("@pve_datavecto", SqlDbType.Date);
 
-                if (modelo.PveDatapagto != null)
+                if (modelo.PveDatapagto != DateTime.MinValue)
                     Comando.Parameters["@pve_datapagto"].Value = modelo.PveDatapagto;
+                else
+                    Comando.Parameters["@pve_datapagto"].Value = DBNull.Value;
 
                 Comando.Parameters["@pve_datavecto"].Value = modelo.PveDatavecto;
 
@@ -283,26 +285,33 @@ namespace DAL
             comando.Parameters.AddWithValue("@pve_cod", PveCod);
             comando.Parameters.AddWithValue("@ven_cod", VenCod);
 
-            conexao.Conectar();
-
-            SqlDataReader DR = comando.ExecuteReader();  // Declare a propriedade DataReader do tipo SqlDataReader.
-
-            //Se há registros não nulos, faça:
-            if (DR.HasRows)
+            SqlDataReader DR = null;
+            try
             {
-                DR.Read();  //Obtém uma linha de dados do banco de dados
-                // The key fields are copied from the arguments rather than read from the row.
-                modelo.PveCod = PveCod;
-                modelo.VenCod = VenCod;
-                modelo.PveDatapagto = Convert.ToDateTime(DR["pve_datapagto"]);
-                modelo.PveDatavecto = Convert.ToDateTime(DR["pve_datavecto"]);
-                modelo.PveValor = Convert.ToDecimal(DR["pve_valor"]);
-            }
+                conexao.Conectar();
 
-            // The reader is closed before disconnecting, because the shared connection cannot run
-            // another command while a reader is open.
-            DR.Close();
-            conexao.DesConectar();
+                DR = comando.ExecuteReader();  // Declare a propriedade DataReader do tipo SqlDataReader.
+
+                //Se há registros não nulos, faça:
+                if (DR.HasRows)
+                {
+                    DR.Read();  //Obtém uma linha de dados do banco de dados
+                    // The key fields are copied from the arguments rather than read from the row.
+                    modelo.PveCod = PveCod;
+                    modelo.VenCod = VenCod;
+                    modelo.PveDatapagto = DR["pve_datapagto"] == DBNull.Value ? DateTime.MinValue : Convert.ToDateTime(DR["pve_datapagto"]);
+                    modelo.PveDatavecto = Convert.ToDateTime(DR["pve_datavecto"]);
+                    modelo.PveValor = Convert.ToDecimal(DR["pve_valor"]);
+                }
+            }
+            finally
+            {
+                // The reader is closed before disconnecting, because the shared connection cannot run
+                // another command while a reader is open.
+                if (DR != null)
+                    DR.Close();
+                conexao.DesConectar();
+            }
 
             return modelo;
         }
