@@ -538,6 +538,8 @@ namespace DAL
             cmd.Parameters.AddWithValue("@codigo", codigo);
             conexao.Conectar();
             SqlDataReader reader = cmd.ExecuteReader();
+            try
+            {
             if (reader.HasRows == true)
             {
                 reader.Read();
@@ -546,8 +548,8 @@ namespace DAL
                 modelo.ProDescricao = Convert.ToString(reader["pro_descricao"]);
                 modelo.ProQtde = Convert.ToDecimal(reader["pro_qtde"]);
                 // A NULL umed_cod, cat_cod or scat_cod makes Convert.ToInt32 throw an
-                // InvalidCastException. That exception escapes this method, and the connection is
-                // not closed.
+                // InvalidCastException. That exception escapes this method after the connection is
+                // closed.
                 modelo.UmedCod = Convert.ToInt32(reader["umed_cod"]);
                 try
                 {
@@ -561,9 +563,13 @@ namespace DAL
                 modelo.CatCod = Convert.ToInt32(reader["cat_cod"]);
                 modelo.ScatCod = Convert.ToInt32(reader["scat_cod"]);
             }
-            // The reader is not closed before DesConectar. Closing the connection also ends the
-            // reader.
-            conexao.DesConectar();
+            }
+            finally
+            {
+                // The reader is not closed before DesConectar. Closing the connection also ends the
+                // reader.
+                conexao.DesConectar();
+            }
             return modelo;
         }
 
@@ -577,6 +583,8 @@ namespace DAL
             cmd.Parameters.AddWithValue("@codigo", codigo);
             conexao.Conectar();
             SqlDataReader reader = cmd.ExecuteReader();
+            try
+            {
             if (reader.HasRows == true)
             {
                 reader.Read();
@@ -593,7 +601,11 @@ namespace DAL
                 modelo.ProValorPago = Convert.ToDecimal(reader["pro_valorpago"]);
                 modelo.ProValorVenda = Convert.ToDecimal(reader["pro_valorvenda"]);
             }
-            conexao.DesConectar();
+            }
+            finally
+            {
+                conexao.DesConectar();
+            }
             return modelo;
         }
 
@@ -608,6 +620,8 @@ namespace DAL
             cmd.Parameters.AddWithValue("@codigo", (object)codigo ?? string.Empty);
             conexao.Conectar();
             SqlDataReader reader = cmd.ExecuteReader();
+            try
+            {
             if (reader.HasRows == true)
             {
                 reader.Read();
@@ -624,7 +638,11 @@ namespace DAL
                 modelo.ProValorPago = Convert.ToDecimal(reader["pro_valorpago"]);
                 modelo.ProValorVenda = Convert.ToDecimal(reader["pro_valorvenda"]);
             }
-            conexao.DesConectar();
+            }
+            finally
+            {
+                conexao.DesConectar();
+            }
             return modelo;
         }
 
@@ -824,9 +842,10 @@ namespace DAL
 
         public DataTable ListarComTop100(string termoBusca)
         {
-            // The using block disposes conexao.ObjetoConexao when it ends. Later calls on the same
-            // DALConexao work with a disposed connection object.
-            using (SqlConnection connection = conexao.ObjetoConexao)
+            // The shared conexao.ObjetoConexao is closed, not disposed, when the block ends, so
+            // later calls on the same DALConexao can open it again.
+            SqlConnection connection = conexao.ObjetoConexao;
+            try
             {
                 conexao.Conectar();
                 string query;
@@ -866,6 +885,10 @@ namespace DAL
 
                 return dt;
             }
+            finally
+            {
+                conexao.DesConectar();
+            }
         }
 
         /// <summary>
@@ -899,7 +922,8 @@ namespace DAL
         /// </summary>
         public DataTable BuscarIMG(string termoBusca)
         {
-            using (SqlConnection connection = conexao.ObjetoConexao)
+            SqlConnection connection = conexao.ObjetoConexao;
+            try
             {
                 conexao.Conectar();
                 SqlCommand command = new SqlCommand(@"SELECT pro_foto 
@@ -912,6 +936,10 @@ namespace DAL
                 da.Fill(dt);
                 conexao.DesConectar();
                 return dt;
+            }
+            finally
+            {
+                conexao.DesConectar();
             }
         }
 
@@ -965,7 +993,8 @@ namespace DAL
         /// </summary>
         public DataTable ListarPorCodigoBarras(string termoBusca)
         {
-            using (SqlConnection connection = conexao.ObjetoConexao)
+            SqlConnection connection = conexao.ObjetoConexao;
+            try
             {
                 conexao.Conectar();
                 string query;
@@ -1000,6 +1029,10 @@ namespace DAL
                 da.Fill(dt);
                 conexao.DesConectar();
                 return dt;
+            }
+            finally
+            {
+                conexao.DesConectar();
             }
         }
     }
