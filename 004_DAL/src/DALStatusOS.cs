@@ -148,20 +148,29 @@ namespace DAL
 
             cmd.Parameters.AddWithValue("@nome", valor);
 
-            conexao.Conectar();
-
-            SqlDataReader registro = cmd.ExecuteReader();
-
-            if (registro.HasRows == true)
+            SqlDataReader registro = null;
+            try
             {
-                registro.Read();
+                conexao.Conectar();
 
-                codigo = Convert.ToInt32(registro["status_cod"]);
+                registro = cmd.ExecuteReader();
 
+                if (registro.HasRows == true)
+                {
+                    registro.Read();
+
+                    codigo = Convert.ToInt32(registro["status_cod"]);
+
+                }
             }
-
-            registro.Close();
-            conexao.DesConectar();
+            finally
+            {
+                if (registro != null)
+                {
+                    registro.Close();
+                }
+                conexao.DesConectar();
+            }
 
             return codigo;
 
