@@ -57,6 +57,7 @@ namespace DAL
             cmd.CommandText = "select * from tblUsuarios where Usuario = @Usuario and Senha = @Senha";
             cmd.Parameters.AddWithValue("@Usuario", usuario);
             cmd.Parameters.AddWithValue("@Senha", senha);
+            existe = false;
             try
             {
                 //Abre a Conexão
