@@ -483,8 +483,8 @@ namespace DAL
             return tb;
         }
         /// <summary>
-        /// The WHERE clause filters only by status, not by ven_cod, so every sale with status
-        /// 'Ativa' takes the new status. Only modelo.VenStatus is read.
+        /// The WHERE clause filters by ven_cod and status, so only the given sale takes the new
+        /// status, and only while it is 'Ativa'. Only modelo.VenCod and modelo.VenStatus are read.
         /// </summary>
         public void AlterarAtivo(ModeloVenda modelo)
         {
@@ -492,9 +492,10 @@ namespace DAL
             {
                 SqlCommand cmd = new SqlCommand();
                 cmd.Connection = this.conexao.ObjetoConexao;
-                cmd.CommandText = "update venda set ven_status = @ven_status where ven_status = 'Ativa';";
+                cmd.CommandText = "update venda set ven_status = @ven_status where ven_cod = @ven_cod and ven_status = 'Ativa';";
 
                 cmd.Parameters.AddWithValue("@ven_status", modelo.VenStatus);
+                cmd.Parameters.AddWithValue("@ven_cod", modelo.VenCod);
                 conexao.Conectar();
                 cmd.ExecuteNonQuery();
             }
