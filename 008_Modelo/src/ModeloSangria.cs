@@ -31,11 +31,11 @@ namespace Modelo
 
         public ModeloSangria(int sanc, DateTime data, decimal vsan, int userc, int idconta, string anot)
         {
-            this.SanCod = 0;
+            this.SanCod = sanc;
             this.Data = data;
             this.ValorSangria = vsan;
-            this.UserCod = 0;
-            this.IdConta = 0;
+            this.UserCod = userc;
+            this.IdConta = idconta;
             this.Anot = anot;
         }
 
