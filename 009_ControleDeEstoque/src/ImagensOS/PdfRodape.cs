@@ -72,7 +72,7 @@ namespace ControleDeEstoque.ImagensOS
                 template.SetFontAndSize(fonteRodape, 9);
                 
                 // This runs once after the last page, so every footer gets the same total.
-                template.ShowText("" + (writer.PageNumber - 1));
+                template.ShowText("" + (writer.PageNumber - 2));
                 template.EndText();
             }
         }
