@@ -330,9 +330,10 @@ namespace ControleDeEstoque.ImagensOS
 
                         // ajustes de tamanho (reduzido para não colar na borda inferior)
                         float maxWidth = PageSize.A4.Width - 50;
-                        // A4 is 595 x 842 points, so the box is 545 x 742. 545 is the width inside
-                        // the 25 + 25 side margins. ScaleToFit keeps the aspect ratio.
-                        float maxHeight = PageSize.A4.Height - 100; // deixa 100 de margem inferior para o rodapé
+                        // 545 is the width inside the 25 + 25 side margins; the height is what is left
+                        // below the title, above the bottom margin and one 12 pt line for the date.
+                        // ScaleToFit keeps the aspect ratio.
+                        float maxHeight = writer.GetVerticalPosition(true) - doc.BottomMargin - paraText.TotalLeading; // espaço restante na página
 
                         pdfImg.ScaleToFit(maxWidth, maxHeight);
 
