@@ -71,7 +71,19 @@ namespace ControleDeEstoque
 
             // Company rows fill before the status branch, so every status gets the same company
             // details.
-            tblEmpresaTableAdapter.Fill(this.DS_ControleDeEstoque.tblEmpresa);
+            try
+            {
+                tblEmpresaTableAdapter.Fill(this.DS_ControleDeEstoque.tblEmpresa);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Erro ao buscar dados do relatório: " + ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                btnBuscar.Enabled = true;
+                cbBuscarTipo.Enabled = true;
+                dtInicial.Enabled = true;
+                dtFinal.Enabled = true;
+                return;
+            }
 
             if (cbBuscarTipo.SelectedIndex == 0)
             {
@@ -103,8 +115,9 @@ namespace ControleDeEstoque
                     ReportHelper.ConfigurarPadraoBrasil(reportsaidaA4);
                     reportsaidaA4.RefreshReport();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Erro ao buscar dados do relatório: " + ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else if (cbBuscarTipo.SelectedIndex == 4)
@@ -135,8 +148,9 @@ namespace ControleDeEstoque
                     ReportHelper.ConfigurarPadraoBrasil(reportsaidaA4);
                     reportsaidaA4.RefreshReport();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Erro ao buscar dados do relatório: " + ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else
@@ -163,8 +177,9 @@ namespace ControleDeEstoque
                     ReportHelper.ConfigurarPadraoBrasil(reportsaidaA4);
                     reportsaidaA4.RefreshReport();
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show("Erro ao buscar dados do relatório: " + ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
 
