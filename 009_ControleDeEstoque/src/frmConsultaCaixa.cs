@@ -16,7 +16,7 @@ namespace ControleDeEstoque
         private decimal totEntrada = 0;
         private decimal totSaida = 0;
         /// <summary>
-        /// totSaldo is also overwritten by the withdrawal handler from the displayed balance text.
+        /// totSaldo is also reloaded from the register totals by the withdrawal handler.
         /// </summary>
         private decimal totSaldo = 0;
 
@@ -52,8 +52,7 @@ namespace ControleDeEstoque
             // exit of 30.00 give 150.50, 30.00 and 120.50. With no rows all three are 0.
             txtTot3 = txtTot1 - txtTot2;
 
-            // n2 formats with the current culture, so under pt-BR the text reads 150,50. The
-            // withdrawal handler parses this text back into a decimal.
+            // n2 formats with the current culture, so under pt-BR the text reads 150,50.
             txtEntrada.Text = txtTot1.ToString("n2");
             txtEstorno.Text = txtTot2.ToString("n2");
             txtSaldo.Text = txtTot3.ToString("n2");
@@ -948,8 +947,8 @@ namespace ControleDeEstoque
         private void retirarValorDoCaixaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             //Verifica se tem valores em caixa para sangria
-            totSaldo = Convert.ToDecimal(this.txtSaldo.Text);
-            // The balance comes from the displayed text, so it is the total of the rows on screen.
+            CarregarTotaisPainel();
+            // The balance comes from the whole-register totals, independent of the rows on screen.
             // A zero or negative balance blocks the withdrawal before the dialog opens.
             if(totSaldo <= 0)
             {
