@@ -16,9 +16,9 @@ namespace ControleDeEstoque
 
         private void btnSalvar_Click(object sender, EventArgs e)
         {
-            // With no bound row, the box is reset to the sample text, and that text is what gets
-            // inserted.
-            if (idGarantia1.Text == "")
+            // With no bound row and an empty box, the box is filled with the sample text, and the
+            // box's text is what gets inserted.
+            if (idGarantia1.Text == "" && txtNome.Text == "")
             {
                 txtNome.Text = "ESSE TERMO DE GARANTIA ATENDE AOS REQUISITOS CONSTANTES NO CÓDIGO DE DEFESA DO CONSUMIDOR" +
                 "(LEI 8.078 DE 11 / 09 / 1990), ESTANDO TUDO EM CONFORMIDADE COMO DETERMINA O ARTIGO 6 E SEUS INCISOS." +
@@ -80,6 +80,7 @@ namespace ControleDeEstoque
                 try
                 {
                     tblConfGeralTableAdapter.InsertGarantia2(txtNome.Text);
+                    this.tblConfGeralTableAdapter.FillByBuscaDescriCheck(dS_ControleDeEstoque.tblConfGeral, 3);
                 }
                 catch
                 {
