@@ -617,12 +617,14 @@ namespace ControleDeEstoque
                         }
 
                     }
-                    catch
+                    catch (Exception ex)
                     {
+                        MessageBox.Show("Não foi possível salvar a O.S.: " + ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
                     }
 
                     // Totals are recomputed after the save so the screen matches the stored
-                    // values. This runs even if the save block failed silently.
+                    // values. This is skipped when the save block fails.
                     calculaTotalPeca();
                     calculaTotalServico();
 
