@@ -274,7 +274,7 @@ namespace ControleDeEstoque
                         #region  OK
                         // Every one of the nine service and nine product rows is converted; one
                         // empty or non-numeric field throws and the inner catch skips the whole
-                        // save without a message.
+                        // save and shows a message.
                         modelo.Osserv1Cod = Convert.ToInt32(txtCodS1.Text);
                         modelo.Osserv1 = txtS1.Text;
                         modelo.Osqtserv1 = Convert.ToDecimal(txtQtdS1.Text);
@@ -430,9 +430,10 @@ namespace ControleDeEstoque
                             tblOSTableAdapter.Fill(dS_ControleDeEstoque.tblOS);
                         }
                     }
-                    catch
+                    catch (Exception ex)
                     {
-
+                        System.Windows.Forms.MessageBox.Show("Não foi possível salvar a O.S.: " + ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
                     }
                     #endregion
                     #region OK
