@@ -421,13 +421,18 @@ namespace ControleDeEstoque
                                 tblOSTableAdapter.Fill(dS_ControleDeEstoque.tblOS);
                             }
                         }
-                        catch { }
+                        catch (Exception ex)
+                        {
+                            MessageBox.Show("Não foi possível salvar a O.S.: " + ex.Message, "",
+                                MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
+                        }
 
 
 
-                        // Runs even when the save failed inside the inner empty catch, so jasalvou
-                        // becomes "sim" and the next pick with MarcaData unset will not save again
-                        // until a row changes.
+                        // Runs only when the save above did not fail, so jasalvou becomes "sim"
+                        // and the next pick with MarcaData unset will not save again until a row
+                        // changes.
                         calculaTotalPeca();
                         calculaTotalServico();
                         jasalvou = "sim";
