@@ -206,8 +206,8 @@ namespace ControleDeEstoque
                             os.OsLaudo = txtLaudo.Text;
                             os.OsObservacao = txtObs.Text;
 
-                            // Every Convert below throws on non-numeric text. The empty catch then
-                            // skips the save and all stock updates without telling the user.
+                            // Every Convert below throws on non-numeric text. The catch then
+                            // shows the error and skips the save and all stock updates.
                             os.OsValorpeca = Convert.ToDecimal(txtValorPeca.Text);
                             os.OsValorservico = Convert.ToDecimal(txtValorServ.Text);
                             os.OsDesconto = Convert.ToDecimal(txtValorDesconto.Text);
@@ -491,8 +491,10 @@ namespace ControleDeEstoque
                                 tblOSTableAdapter.Fill(dS_ControleDeEstoque.tblOS);
                             }
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            MessageBox.Show("Erro ao salvar a O.S.: " + ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            throw;
                         }
                         #endregion
 
@@ -500,8 +502,8 @@ namespace ControleDeEstoque
                         calculaTotalPeca();
                         calculaTotalServico();
 
-                        // This is marked as saved even if the inner save failed, because that
-                        // failure is swallowed before reaching this line.
+                        // This is reached only when the inner save completed, because a failure
+                        // there is passed on and skips this line.
                         jasalvou = "sim";
                         AtualizaAposSalvar();
                     }
