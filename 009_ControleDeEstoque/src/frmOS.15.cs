@@ -198,10 +198,10 @@ namespace ControleDeEstoque
                             SalvarMarca();
                             SalvarModelo();
 
-                            // There are two nested catches. The inner one swallows failures while
-                            // building or storing the order, such as a field Convert cannot parse.
-                            // When that happens nothing is stored and no stock moves, but the
-                            // totals are still recalculated and jasalvou is still set to "sim".
+                            // There are two nested catches. The inner one reports failures while
+                            // building or storing the order, such as a field Convert cannot parse,
+                            // and leaves the handler. When that happens the totals are not
+                            // recalculated and jasalvou is not set to "sim".
                             try
                             {
                                 try
@@ -476,11 +476,13 @@ namespace ControleDeEstoque
 
                                     }
                                 }
-                                catch
+                                catch (Exception ex)
                                 {
+                                    MessageBox.Show("Erro ao salvar a O.S.: " + ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    return;
                                 }
-                                // Totals are recalculated and the order is marked as saved even
-                                // when the inner block failed.
+                                // Totals are recalculated and the order is marked as saved only
+                                // when the inner block succeeded.
                                 calculaTotalPeca();
                                 calculaTotalServico();
                                 jasalvou = "sim";
