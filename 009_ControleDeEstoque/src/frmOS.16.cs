@@ -239,9 +239,9 @@ namespace ControleDeEstoque
                         mOS.OsLaudo = txtLaudo.Text;
                         mOS.OsObservacao = txtObs.Text;
                         // Every numeric box is parsed with Convert.ToDecimal or Convert.ToInt32.
-                        // An empty or non-numeric value in any slot throws, and the empty catch
-                        // below then skips the save, the stock changes and the screen refresh
-                        // without telling the user.
+                        // An empty or non-numeric value in any slot throws, and the catch below
+                        // then tells the user and skips the save, the stock changes and the
+                        // screen refresh.
                         mOS.OsValorpeca = Convert.ToDecimal(txtValorPeca.Text);
                         mOS.OsValorservico = Convert.ToDecimal(txtValorServ.Text);
                         mOS.OsDesconto = Convert.ToDecimal(txtValorDesconto.Text);
@@ -502,13 +502,14 @@ namespace ControleDeEstoque
                         }
 
                     }
-                    catch 
+                    catch (Exception ex)
                     {
+                        MessageBox.Show("Não foi possível salvar a O.S.: " + ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
                     }
 
-                    // The totals are recalculated and the order is marked saved even when the save
-                    // above failed silently. In that case jasalvou becomes "sim" without any row
-                    // having been written.
+                    // The totals are recalculated and the order is marked saved only after the
+                    // save above succeeded.
                     calculaTotalPeca();
                     calculaTotalServico();
                     // Setting jasalvou to "sim" blocks another save until a new part pick clears
