@@ -220,8 +220,8 @@ namespace ControleDeEstoque
                             x.OsLaudo = txtLaudo.Text;
                             x.OsObservacao = txtObs.Text;
                             // Every Convert call in this block throws on empty or non-numeric
-                            // text. The surrounding catch then skips the whole save silently, and
-                            // stock is not changed.
+                            // text. The surrounding catch then shows the error and stops the save,
+                            // and stock is not changed.
                             x.OsValorpeca = Convert.ToDecimal(txtValorPeca.Text);
                             x.OsValorservico = Convert.ToDecimal(txtValorServ.Text);
                             x.OsDesconto = Convert.ToDecimal(txtValorDesconto.Text);
@@ -498,8 +498,10 @@ namespace ControleDeEstoque
 
                             }
                         }
-                        catch
+                        catch (Exception erro)
                         {
+                            MessageBox.Show("Erro ao salvar a O.S.: " + erro.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
                         //termino de salvar
 
