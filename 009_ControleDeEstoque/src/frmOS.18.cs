@@ -436,11 +436,13 @@ namespace ControleDeEstoque
                             }
 
                         }
-                        catch
+                        catch (Exception ex)
                         {
+                            MessageBox.Show("Erro ao salvar a O.S.: " + ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return;
                         }
-                        // Totals are recalculated and jasalvou is set to "sim" even if the inner
-                        // save threw. A later pick then skips the save block until something
+                        // Totals are recalculated and jasalvou is set to "sim" only when the inner
+                        // save succeeded. A later pick then skips the save block until something
                         // clears the flag again.
                         calculaTotalPeca();
                         calculaTotalServico();
