@@ -253,8 +253,8 @@ namespace ControleDeEstoque
                         urlConcatenada = lblQueRecebeApi_Banco.Text + lblRecebeWhats.Text;
 
                         // Any conversion error from here to the end of the order build is
-                        // swallowed by the empty catch, and the order and stock then stay unsaved
-                        // with no message.
+                        // caught below, a message is shown and the order and stock then stay
+                        // unsaved.
                         ModeloOS os = new ModeloOS();
 
                         os.OsDataentrada = dtEntrada.Value;
@@ -561,8 +561,11 @@ namespace ControleDeEstoque
                         }
 
                     }
-                    catch
-                    { }
+                    catch (Exception ex)
+                    {
+                        MessageBox.Show("Erro ao salvar a O.S.: " + ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
 
                     // Totals are recalculated after saving so the screen matches the stored
                     // values.
