@@ -881,7 +881,7 @@ namespace ControleDeEstoque
                 lblMostrarStatusGarantia.ForeColor = Color.Black;
                 return;
             }
-            else if (Convert.ToUInt32(txtGarantia.Text) == 0)
+            else if (uint.TryParse(txtGarantia.Text, out uint diasGarantia) && diasGarantia == 0)
             {
                 lblMostrarStatusGarantia.Text = $"Garantia de 0 dia(s)";
                 lblMostrarStatusGarantia.ForeColor = Color.Black;
