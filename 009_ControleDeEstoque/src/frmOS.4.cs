@@ -420,6 +420,7 @@ namespace ControleDeEstoque
                 objOs.OSValorEntrada = Convert.ToDecimal(txtValEntrada.Text);
                 objOs.OsTipoPagamento = VariaveisPublicas.StrTipoPagto;
                 objOs.OsValortotal = VariaveisPublicas.ValorTotalOs;
+                objOs.AnotInt = txtAnotacoesInternas.Text;
                 objOs.OsDataprevisao = dtPrevisao.Value;
                 objOs.OsDatasaida = mData.Text;
 

@@ -307,11 +307,13 @@ namespace ControleDeEstoque.Tests.OS
             using (frmOS tela = Abrir())
             {
                 int os = Gravar(tela);
+                Escalar("update tblOS set AnotInt = 'Nota interna' where os_codigo = @p0", os);
                 Carregar(tela, os);
 
                 Finalizar(tela);
 
                 Assert.Equal(100m, Caixa("ValorEntrada", os));
+                Assert.Equal("Nota interna", Convert.ToString(Coluna("AnotInt", os)));
                 Assert.Equal(9, Convert.ToInt32(Coluna("status_cod", os)));
                 Assert.Equal("90", Convert.ToString(Coluna("os_garantia", os)));
                 Assert.Equal(DateTime.Now.ToString("dd/MM/yyyy"), Convert.ToString(Coluna("os_datasaida", os)));
