@@ -470,6 +470,7 @@ namespace ControleDeEstoque
                     btnAdiantamento.Enabled = false;
                     btnDesconto.Enabled = false;
                     btnDataSaida.Enabled = false;
+                    btnCancelarOS2.Enabled = false;
                     btnBuscaTec.Enabled = false;
                     btnEstorno.Enabled = false;
                     btnReabrir.Enabled = false;
