@@ -22,11 +22,10 @@ namespace ControleDeEstoque
                     // is added to totalVenda. Convert.ToDecimal follows the current culture, and a
                     // non-number throws into the catch below.
                     decimal totalLinha = Convert.ToDecimal(txtQtdPA2.Text) * Convert.ToDecimal(txtValorPAUni2.Text);
-                    totalVenda = totalVenda + totalLinha;
-
                     // The discount must parse as a decimal. An empty box throws and lands in the
                     // catch.
                     totalDesconto = Convert.ToDecimal(txtValorDesconto.Text);
+                    totalVenda = totalVenda + totalLinha;
 
                     // Example: a total of 131,00 with a discount of 11,00 gives 120,00.
                     totalVendaCdesconto = totalVenda - totalDesconto;
@@ -188,7 +187,7 @@ namespace ControleDeEstoque
         {
             // The calculation is skipped while the unit value is still the "0,00" default.
             // Example: quantity 3 at 40,00 gives 120,00.
-            if (txtValorSUni2.Text != "0,00")
+            if (txtValorSUni2.Text != "0,00" && txtQtdS2.Text != "")
             {
                 decimal qtd = Convert.ToDecimal(txtQtdS2.Text);
                 decimal valUni = Convert.ToDecimal(txtValorSUni2.Text);
