@@ -30,9 +30,9 @@ namespace ControleDeEstoque
         private void txtValorSUni2_TextChanged(object sender, EventArgs e)
         {
             Moeda(ref txtValorSUni2);
-            // An empty or non-numeric quantity makes Convert.ToDecimal throw inside this event
-            // handler.
-            decimal Quantidade = Convert.ToDecimal(txtQtdS2.Text);
+            // An empty or non-numeric quantity is taken as zero.
+            decimal Quantidade;
+            decimal.TryParse(txtQtdS2.Text, out Quantidade);
             // Line total = unit value × quantity. For example, 12,50 × 2 = 25,00. This runs after
             // Moeda so the text being parsed is already formatted.
             decimal Valor = Convert.ToDecimal(txtValorSUni2.Text) * Quantidade;
@@ -75,9 +75,10 @@ namespace ControleDeEstoque
         {
 
             // Both branches reset the service line in the same way. The check on the part code and
-            // on txtCodOS only decides which branch runs, and a non-numeric txtCodPA2 throws
-            // before either one.
-            if (Convert.ToInt32(txtCodPA2.Text) > 0 && txtCodOS.Text != "<Aut.>")
+            // on txtCodOS only decides which branch runs, and a non-numeric txtCodPA2 goes to the
+            // else branch.
+            int codPA2;
+            if (int.TryParse(txtCodPA2.Text, out codPA2) && codPA2 > 0 && txtCodOS.Text != "<Aut.>")
             {
                 txtCodS2.Text = "0";
                 txtS2.Clear();

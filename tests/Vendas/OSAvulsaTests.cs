@@ -33,7 +33,10 @@ namespace ControleDeEstoque.Tests.Vendas
             ((Control)Membro(os, "txtNomeCli")).Text = "Maria Avulsa";
             ((Control)Membro(os, "txtEquipamento")).Text = "Notebook";
             ((Control)Membro(os, "txtS2")).Text = "Troca de tela";
+            // The quantity is cleared and typed again after the unit value.
+            ((Control)Membro(os, "txtQtdS2")).Text = "";
             ((Control)Membro(os, "txtValorSUni2")).Text = "300,00";
+            ((Control)Membro(os, "txtQtdS2")).Text = "1";
             Chamar(os, "btnSdel2_Click");
             ((ComboBox)Membro(os, "cbSimulaParcela")).SelectedItem = "3";
             Chamar(os, "btnSimulaCalculaParcela_Click");
