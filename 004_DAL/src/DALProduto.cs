@@ -897,7 +897,8 @@ namespace DAL
         /// </summary>
         public DataTable ListarComTop100Localizacao(string termoBusca)
         {
-            using (SqlConnection connection = conexao.ObjetoConexao)
+            SqlConnection connection = conexao.ObjetoConexao;
+            try
             {
                 conexao.Conectar();
                 SqlCommand command = new SqlCommand(@"SELECT p.pro_cod, p.pro_nome, c.cat_nome, sc.scat_nome, p.pro_descricao, p.pro_qtde, u.umed_nome, p.pro_valorpago, p.pro_valorvenda
@@ -911,8 +912,11 @@ namespace DAL
                 SqlDataAdapter da = new SqlDataAdapter(command);
                 DataTable dt = new DataTable();
                 da.Fill(dt);
-                conexao.DesConectar();
                 return dt;
+            }
+            finally
+            {
+                conexao.DesConectar();
             }
         }
 
@@ -949,7 +953,8 @@ namespace DAL
         /// </summary>
         public DataTable ListarPorCodigo(string termoBusca)
         {
-            using (SqlConnection connection = conexao.ObjetoConexao)
+            SqlConnection connection = conexao.ObjetoConexao;
+            try
             {
                 conexao.Conectar();
                 string query;
@@ -982,8 +987,11 @@ namespace DAL
                 SqlDataAdapter da = new SqlDataAdapter(command);
                 DataTable dt = new DataTable();
                 da.Fill(dt);
-                conexao.DesConectar();
                 return dt;
+            }
+            finally
+            {
+                conexao.DesConectar();
             }
         }
 
