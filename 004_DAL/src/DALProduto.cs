@@ -938,7 +938,6 @@ namespace DAL
                 SqlDataAdapter da = new SqlDataAdapter(command);
                 DataTable dt = new DataTable();
                 da.Fill(dt);
-                conexao.DesConectar();
                 return dt;
             }
             finally
@@ -1035,7 +1034,6 @@ namespace DAL
                 SqlDataAdapter da = new SqlDataAdapter(command);
                 DataTable dt = new DataTable();
                 da.Fill(dt);
-                conexao.DesConectar();
                 return dt;
             }
             finally
