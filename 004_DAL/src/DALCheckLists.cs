@@ -112,12 +112,12 @@ namespace DAL
         }
 
         /// <summary>
-        /// Filters on usu_id, the equipment column, even though the parameter is named numeroOS.
+        /// Filters on per_nomefrm, the order number column.
         /// </summary>
         public DataTable LocalizarPorOS(int numeroOS)
         {
             DataTable tabela = new DataTable();
-            SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM tblCheckLists WHERE usu_id = @numeroOS", conexao.StringConexao);
+            SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM tblCheckLists WHERE per_nomefrm = @numeroOS", conexao.StringConexao);
             da.SelectCommand.Parameters.AddWithValue("@numeroOS", numeroOS);
             da.Fill(tabela);
             da.Dispose();
@@ -130,7 +130,7 @@ namespace DAL
         public DataTable LocalizarOsComCheck(int numeroOS)
         {
             DataTable tabela = new DataTable();
-            SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM tblCheckLists WHERE usu_id = @numeroOS", conexao.StringConexao);
+            SqlDataAdapter da = new SqlDataAdapter("SELECT * FROM tblCheckLists WHERE per_nomefrm = @numeroOS", conexao.StringConexao);
             da.SelectCommand.Parameters.AddWithValue("@numeroOS", numeroOS);
             da.Fill(tabela);
             da.Dispose();

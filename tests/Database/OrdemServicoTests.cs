@@ -114,6 +114,19 @@ namespace ControleDeEstoque.Tests.Database
         }
 
         [Fact]
+        public void CheckList_AchadoPeloNumeroDaOS()
+        {
+            ModeloOS os = NovaOS(Unico("Cliente check"));
+            var dal = new DALCheckLists(Cx());
+            // Another order's line whose equipment code equals this order's number.
+            dal.Incluir(new ModeloCheckLists { UsuId = os.OsCodigo, PerNomefrm = (os.OsCodigo + 1).ToString(), PerDescricao = "Tela" });
+            dal.Incluir(new ModeloCheckLists { UsuId = os.EquiCod, PerNomefrm = os.OsCodigo.ToString(), PerDescricao = "Bateria" });
+
+            foreach (DataTable t in new[] { dal.LocalizarPorOS(os.OsCodigo), dal.LocalizarOsComCheck(os.OsCodigo) })
+                Assert.Equal("Bateria", t.Rows.Cast<DataRow>().Single()["per_descricao"]);
+        }
+
+        [Fact]
         public void ParcelasOS_RecebidaUmaVezSo()
         {
             ModeloOS os = NovaOS(Unico("Cliente parcela"));
