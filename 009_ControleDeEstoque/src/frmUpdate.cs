@@ -30,10 +30,7 @@ namespace ControleDeEstoque
                 string versPvr = new WebClient().DownloadString(urlNumVers);
                 string versProd = Application.ProductVersion.ToString();
 
-                newVersion = newVersion.Replace(".", "");
-                versProd = versProd.Replace(".", "");
-
-                if (Convert.ToInt32(newVersion) > Convert.ToInt32(versProd))
+                if (new Version(newVersion) > new Version(versProd))
                 {
                     if (MessageBox.Show("Uma nova versão: " + versPvr + " está disponível para download.\r\nDeseja baixa-la agora ?\r\n",
                                         "",
@@ -44,7 +41,7 @@ namespace ControleDeEstoque
                         return;
                     }
                 }
-                else if (Convert.ToInt32(newVersion) <= Convert.ToInt32(versProd))
+                else if (new Version(newVersion) <= new Version(versProd))
                 {
                     MessageBox.Show("Sua versão: " + versPvr + " já está atualizada! ...",
                                     "",
@@ -104,13 +101,9 @@ namespace ControleDeEstoque
             string newVersion = new WebClient().DownloadString(urlVersion);
             string currentVersion = Application.ProductVersion.ToString();
 
-            newVersion = newVersion.Replace(".", "");
-            currentVersion = currentVersion.Replace(".", "");
-
-
             this.Invoke((Action)(() =>
             {
-                if (Convert.ToInt32(newVersion) > Convert.ToInt32(currentVersion))
+                if (new Version(newVersion) > new Version(currentVersion))
                 {
                     lblMensagemSuperior.Text = "Aguarde o download ser concluido! ...\r\nNão feche essa tela! ...\r\n";
                     lblNovaVersaoDisponivel.Text = new WebClient().DownloadString(urlVersion) + "  >>> Fazendo download ...";
@@ -151,6 +144,7 @@ namespace ControleDeEstoque
         {
             try
             {
+                if (e.Error != null) throw e.Error;
                 Process.Start(url.colpl.NomeMsi);
                 Environment.Exit(1);
             }
@@ -187,7 +181,7 @@ namespace ControleDeEstoque
         {
             try
             {
-                bw_VerificaUpdate.RunWorkerAsync();
+                if (e.Cancelled) bw_VerificaUpdate.RunWorkerAsync();
             }
             catch
             {

@@ -165,6 +165,7 @@ namespace ControleDeEstoque.Tests.Configuracoes
             url.colpl.UrlDown = endereco + "/downloads/Atualizador_OSSystem_Pro.msi";
             url.colpl.InternetCon = endereco + "/";
             url.colpl.FolderName = Path.Combine(pasta, "TempUpdateOS");
+            url.colpl.NomeMsi = Path.Combine(url.colpl.FolderName, "updateOSSystem.msi");
         }
 
         public void Dispose()
@@ -173,7 +174,7 @@ namespace ControleDeEstoque.Tests.Configuracoes
             try { Directory.Delete(pasta, true); } catch (IOException) { }
         }
 
-        private string Verificar(string versao)
+        private string Verificar(string versao, bool baixar = false)
         {
             File.WriteAllText(Path.Combine(pasta, "downloads", "version.txt"), versao);
             string textos = "";
@@ -185,8 +186,8 @@ namespace ControleDeEstoque.Tests.Configuracoes
                     {
                         foreach (FieldInfo c in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
                             if (c.FieldType == typeof(string)) textos += c.GetValue(f) + "\n";
-                        // "Não" to the download question, so nothing is downloaded or run.
-                        f.DialogResult = DialogResult.No;
+                        // "Não" to the download question leaves it, so nothing is downloaded or run.
+                        f.DialogResult = baixar ? DialogResult.Yes : DialogResult.No;
                         f.Close();
                     }
             };
@@ -206,9 +207,24 @@ namespace ControleDeEstoque.Tests.Configuracoes
         public void EncontraVersaoNovaEVersaoIgual()
         {
             string atual = Application.ProductVersion;
-            string nova = (long.Parse(atual.Replace(".", "")) + 1).ToString();
+            var v = new Version(atual);
+            string nova = new Version(v.Major, v.Minor, v.Build + 1).ToString();
             Assert.Contains("Uma nova versão: " + nova + " está disponível", Verificar(nova));
             Assert.Contains("Sua versão: " + atual + " já está atualizada", Verificar(atual));
+            // Older than 1.0.0, with a part of two digits.
+            Assert.Contains("já está atualizada", Verificar("0.9.10"));
+        }
+
+        [Fact]
+        public void DownloadQueFalha_AvisaEVerificaAVersaoUmaVezSo()
+        {
+            // The installer is not on the server.
+            Assert.Contains("Foi Copiado com sucesso", Verificar("9.0.0", baixar: true));
+            Thread.Sleep(1000);
+            servidor.Kill();
+            string pedidos = servidor.StandardOutput.ReadToEnd();
+            // Two reads as the screen opens, two by its check of the new version.
+            Assert.Equal(4, pedidos.Split('\n').Count(l => l.StartsWith("GET /downloads/version.txt")));
         }
     }
 }
