@@ -188,16 +188,15 @@ namespace ControleDeEstoque
                         // instalments stay open as receivables.
                         if (cbNParcelas.Text == "01" && checkBoxVendaVista.Checked)
                         {
-                            caixaBLL.IncluirST_vendaCT(caixa);
-
                             // baixa de parcela no contas a receber
                             try
                             {
                                 int vCod = venda.VenCod;
                                 DateTime vData = Convert.ToDateTime(dtDataVenda.Text);
                                 // If settling fails, the error is shown and handled here, so the
-                                // sale and the cash entry that were already written stay in place.
+                                // sale stays in place and no cash entry is posted.
                                 parcelaBLL.EfetuarRecebimentoParcelaCT(vCod, parcela.PveCod, vData);
+                                caixaBLL.IncluirST_vendaCT(caixa);
                             }
                             catch (Exception erro)
                             {
