@@ -148,6 +148,7 @@ namespace ControleDeEstoque.Tests.Vendas
             ModeloProduto a = NovoProduto(10, 50m);
             var pdv = AbrirVenda();
             Lancar(pdv, a.ProCod, 2);
+            int antes = Convert.ToInt32(Escalar("select isnull(max(ven_cod), 0) from venda"));
             Microsoft.Reporting.WinForms.ReportParameterInfoCollection p = null;
             Responder(() => Chamar(pdv, "btnSalvar_Click"), sim: true, outra: f =>
             {
@@ -159,6 +160,7 @@ namespace ControleDeEstoque.Tests.Vendas
             pdv.Dispose();
             Assert.Equal(new[] { "100,00", "10,00", "10,00", "100,00", "10,00", "90,00" },
                 new[] { "Total", "Desconto", "Porcentagem", "ValorRecebido", "Troco", "TotalPagar" }.Select(n => p[n].Values[0]));
+            Assert.Equal(10m, Convert.ToDecimal(Escalar("select ven_troco from venda where ven_cod > @p0", antes)));
         }
 
         [Fact]
@@ -259,6 +261,7 @@ namespace ControleDeEstoque.Tests.Vendas
             Assert.Equal("Parcelado", Escalar("select ven_status from venda where ven_cod = @p0", ven));
             Assert.Equal(3, Convert.ToInt32(Escalar("select ven_nparcelas from venda where ven_cod = @p0", ven)));
             Assert.Equal(0, Convert.ToInt32(Escalar("select ven_avista from venda where ven_cod = @p0", ven)));
+            Assert.Equal(0m, Convert.ToDecimal(Escalar("select ven_troco from venda where ven_cod = @p0", ven)));
             for (int i = 1; i <= 3; i++)
             {
                 Assert.Equal(i == 3 ? 33.34m : 33.33m, Convert.ToDecimal(Escalar("select pve_valor from parcelasvenda where ven_cod = @p0 and pve_cod = @p1", ven, i)));
