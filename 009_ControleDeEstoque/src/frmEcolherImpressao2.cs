@@ -79,7 +79,7 @@ namespace ControleDeEstoque
         private void MostrarModelo(Func<Form> criar, string aviso, bool exigeOS)
         {
             // The keep-open choice is read before the modal dialog; when it is unchecked this
-            // screen is disposed after every template closes.
+            // screen is closed after every template closes.
             bool manter = chBManter.Checked;
             // lblNumeroOS is set from CodigoOS in Load, so "0" means no saved order. It returns
             // without any message; only the blank templates pass exigeOS false and bypass this.
@@ -382,7 +382,7 @@ namespace ControleDeEstoque
 
         private void lblFechar_Click(object sender, EventArgs e)
         {
-            // Clears the shared order data before disposing, as FormClosing does.
+            // Clears the shared order data before closing, as FormClosing does.
             LimparDadosDaOS();
             Close();
         }
