@@ -186,7 +186,7 @@ namespace ControleDeEstoque.Tests.Configuracoes
                     {
                         foreach (FieldInfo c in f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
                             if (c.FieldType == typeof(string)) textos += c.GetValue(f) + "\n";
-                        // "Não" to the download question leaves it, so nothing is downloaded or run.
+                        // "Sim" to the download question when baixar is set; else "Não", so nothing is downloaded or run.
                         f.DialogResult = baixar ? DialogResult.Yes : DialogResult.No;
                         f.Close();
                     }
